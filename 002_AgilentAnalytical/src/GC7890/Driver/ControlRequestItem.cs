@@ -1,0 +1,20 @@
+namespace Agilent.Analytical.GC7890.Driver
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class ControlRequestItem
+    {
+        public string Id { get; set; }
+
+        public string ParamsXml { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute()]
+        public ControlRequestItemType Type { get; set; }
+    }
+}

@@ -1,0 +1,50 @@
+#pragma warning disable 1591
+
+namespace Agilent.Analytical.WS7890.Server {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+    public class GC_ConfigurationFixedDetector {
+        
+        private PoP_DeviceInfo[] signalField;
+        
+        private PoP_DeviceInfo ePCField;
+        
+        private HeaterFixedInfo[] heaterField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Signal", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PoP_DeviceInfo[] Signal {
+            get {
+                return this.signalField;
+            }
+            set {
+                this.signalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PoP_DeviceInfo EPC {
+            get {
+                return this.ePCField;
+            }
+            set {
+                this.ePCField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Heater", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public HeaterFixedInfo[] Heater {
+            get {
+                return this.heaterField;
+            }
+            set {
+                this.heaterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+namespace Agilent.Analytical.WS7890.Server {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+    public class GC_ConfigurationFixedValve {
+        
+        private bool configuredForGCField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool ConfiguredForGC {
+            get {
+                return this.configuredForGCField;
+            }
+            set {
+                this.configuredForGCField = value;
+            }
+        }
+    }
+}
