@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Windows.Forms;
-using Agilent.Analytical.GC.SPDRC;
 
 namespace Agilent.Analytical.FirmwareUpdate
 {

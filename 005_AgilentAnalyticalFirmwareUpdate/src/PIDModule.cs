@@ -4,15 +4,10 @@ using System.Windows.Forms;
 
 using System.IO;
 
-using Agilent.Analytical.AgGCFirmwareUpdate;
-using Agilent.Analytical.GC.SPDRC;
-using Agilent.Analytical.FirmwareUpdate.MessageHandler;
 
 namespace Agilent.Analytical.FirmwareUpdate
 {
 	using Microsoft.Win32;
-    using Agilent.Analytical.FirmwareUpdate.BarcodeMigration;
-    using Agilent.Analytical.GC.Utility;
 
     /// <summary>
     /// class models a PCM or Aux

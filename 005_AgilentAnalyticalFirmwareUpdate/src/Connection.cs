@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Text;
+
+namespace Agilent.Analytical.FirmwareUpdate
+{
+   /// <summary>
+   /// TCP link to an instrument: text lines out and in
+   /// </summary>
+   public class Connection : IDisposable
+   {
+      private readonly string m_address;
+      private readonly int m_port;
+      private TcpClient m_client;
+      private StreamReader m_reader;
+      private StreamWriter m_writer;
+
+      public Connection(string address, int port)
+      {
+         m_address = address;
+         m_port = port;
+      }
+
+      public string Address
+      {
+         get { return m_address; }
+      }
+
+      public int Port
+      {
+         get { return m_port; }
+      }
+
+      public bool IsOpen
+      {
+         get { return m_client != null && m_client.Connected; }
+      }
+
+      /// <summary>
+      /// Opens the link; throws when nothing answers at the address
+      /// </summary>
+      public void Open(int timeoutMilliseconds = 5000)
+      {
+         Close();
+         TcpClient client = new TcpClient();
+         IAsyncResult pending = client.BeginConnect(m_address, m_port, null, null);
+         if (!pending.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
+         {
+            client.Close();
+            throw new TimeoutException(m_address + ":" + m_port);
+         }
+         client.EndConnect(pending);
+         client.ReceiveTimeout = timeoutMilliseconds * 6;
+         NetworkStream stream = client.GetStream();
+         m_reader = new StreamReader(stream, Encoding.ASCII);
+         m_writer = new StreamWriter(stream, Encoding.ASCII);
+         m_writer.NewLine = "\n";
+         m_writer.AutoFlush = true;
+         m_client = client;
+      }
+
+      public void Send(string line)
+      {
+         m_writer.WriteLine(line);
+      }
+
+      /// <summary>
+      /// Next line from the instrument; null when the instrument closed the link
+      /// </summary>
+      public string Receive()
+      {
+         return m_reader.ReadLine();
+      }
+
+      public void Close()
+      {
+         if (m_client != null)
+         {
+            m_client.Close();
+            m_client = null;
+         }
+      }
+
+      public void Dispose()
+      {
+         Close();
+      }
+   }
+}
