@@ -402,19 +402,8 @@ namespace Agilent.Analytical.ElviLin
             System.DateTime createdDate,
             string checksum,
             byte[] firmwareComponent)
-            : this(type)
+            : this(type, tag, createdDate, checksum, firmwareComponent, ChecksumSeedValues.Default)
         {
-            this.Tag = tag;
-            this.CreatedDate = createdDate;
-            // BinaryFile runs before this constructor assigns any seed, so the checksum derived
-            // here uses the seed the object holds at this point.
-            this.BinaryFile = firmwareComponent;
-            // An empty or null checksum keeps the one derived from the image. A non-empty one
-            // replaces it.
-            if (!string.IsNullOrEmpty(checksum))
-            {
-                this.Checksum = checksum;
-            }
         }
 
         public FirmwareComponent(
@@ -424,12 +413,19 @@ namespace Agilent.Analytical.ElviLin
             string checksum,
             byte[] firmwareComponent,
             ushort checksumSeed)
-            : this(type, tag, createdDate, checksum, firmwareComponent)
+            : this(type, checksumSeed)
         {
-            // The seed is assigned only after the chained constructor has already set BinaryFile.
-            // Later BinaryFile assignments use it, but the checksum computed during construction
-            // does not.
-            m_checksumSeed = checksumSeed;
+            this.Tag = tag;
+            this.CreatedDate = createdDate;
+            // The seed is stored by the chained constructor before BinaryFile runs, so the
+            // checksum derived here uses the seed given.
+            this.BinaryFile = firmwareComponent;
+            // An empty or null checksum keeps the one derived from the image. A non-empty one
+            // replaces it.
+            if (!string.IsNullOrEmpty(checksum))
+            {
+                this.Checksum = checksum;
+            }
         }
     }
 
