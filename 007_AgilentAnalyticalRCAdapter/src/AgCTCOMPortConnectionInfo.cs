@@ -3,7 +3,7 @@ namespace Agilent.Analytical.RC.Adapter
     /// <summary>
     /// Connection info preset to serial; Address must be a "COM"-prefixed name for Port to parse.
     /// </summary>
-    class AgCTCOMPortConnectionInfo : AgCTConnectionInfo
+    public class AgCTCOMPortConnectionInfo : AgCTConnectionInfo
     {
         public AgCTCOMPortConnectionInfo()
         {
