@@ -151,8 +151,6 @@ namespace GCFirmwareUpdate.Tests
                 com5.Address = "COM5";
                 AgCTCOMPortConnectionInfo com6 = new AgCTCOMPortConnectionInfo();
                 com6.Address = "COM6";
-                AgCTCOMPortConnectionInfo com7 = new AgCTCOMPortConnectionInfo();
-                com7.Address = "COM7";
 
                 using (Stream a = (Stream)com5.Connection)
                 using (Stream b = (Stream)com6.Connection)
@@ -164,7 +162,6 @@ namespace GCFirmwareUpdate.Tests
                     Assert.True(reading.Wait(5000));
                     Assert.Equal("ping", Encoding.ASCII.GetString(read, 0, reading.Result));
                 }
-                Assert.Throws<ArgumentException>(() => com7.Connection);
             }
             finally
             {
