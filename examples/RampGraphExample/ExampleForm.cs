@@ -1,0 +1,105 @@
+namespace RampGraphExample
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Agilent.Analytical.UIShared;
+
+    /// <summary>
+    /// Hosts a RampGraph: the oven runs a ramp of three rates and holds with a post run, a front
+    /// inlet at constant pressure shows its pressure, flow and velocity, and two run-time events
+    /// are marked.
+    /// </summary>
+    public class ExampleForm : Form
+    {
+        private readonly RampGraph graph = new RampGraph();
+
+        public ExampleForm()
+        {
+            Text = "RampGraph example";
+            ClientSize = new Size(900, 560);
+            graph.Dock = DockStyle.Fill;
+            Controls.Add(graph);
+            graph.ShowHelp += (s, e) => MessageBox.Show(this, "Right-click or use the button at the bottom left for the graph menu.", Text);
+
+            var oven = new RampProgram
+            {
+                InitialValue = 50, InitialHoldTime = 2, PostRunValue = 280,
+                Ramp = new[]
+                {
+                    new RampLine { Rate = 10, Next = 150, HoldTime = 3 },
+                    new RampLine { Rate = 20, Next = 250, HoldTime = 5 },
+                    new RampLine { Rate = 5, Next = 270, HoldTime = 2 },
+                }
+            };
+            var ovenClient = new GraphClient("Oven", () => graph.SetOvenRamp(oven, 3.0));
+            var inlet = new GraphClient("Front Inlet", () => graph.SetOtherRamp(ConstantPressureRun(oven, 12.0), false));
+
+            Load += (s, e) =>
+            {
+                graph.RegisterOven(ovenClient);
+                graph.Register(inlet);
+                graph.AddEvent("Valve 1 on", "Valve 1 on", 4.0);
+                graph.AddEvent("Valve 1 off", "Valve 1 off", 20.0);
+            };
+        }
+
+        /// <summary>
+        /// At constant inlet pressure the carrier gets more viscous as the oven heats, so flow and
+        /// velocity fall (viscosity taken as rising with T^0.7, flow with the pressure drop squared).
+        /// </summary>
+        private static Pneumatics[] ConstantPressureRun(RampProgram oven, double psi)
+        {
+            const double atm = 14.696;
+            var list = new List<Pneumatics>();
+            double end = oven.TotalRampTime();
+            for (double t = 0; t <= end + 1e-9; t += 0.5)
+            {
+                double kelvin = OvenTemperature(oven, t) + 273.15;
+                double viscosity = Math.Pow(kelvin / 323.15, 0.7);
+                double pin = psi + atm;
+                double flow = 0.012 * (pin * pin - atm * atm) / viscosity / (kelvin / 323.15);
+                double velocity = 0.11 * (pin * pin - atm * atm) / viscosity / pin;
+                list.Add(new Pneumatics { time = t, Pin = psi, Flow = flow, Velocity = velocity });
+            }
+            return list.ToArray();
+        }
+
+        private static double OvenTemperature(RampProgram rp, double atTime)
+        {
+            double value = rp.InitialValue, time = rp.InitialHoldTime;
+            if (atTime <= time)
+                return value;
+            foreach (var step in rp.Ramp)
+            {
+                double dt = Math.Abs(step.Next - value) / step.Rate;
+                if (atTime < time + dt)
+                    return value + Math.Sign(step.Next - value) * step.Rate * (atTime - time);
+                time += dt + step.HoldTime;
+                value = step.Next;
+                if (atTime <= time)
+                    break;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// A graph client that redraws its curves through the given action.
+        /// </summary>
+        private class GraphClient : IGraphClient
+        {
+            private readonly Action m_regraph;
+
+            public GraphClient(string name, Action regraph)
+            {
+                DisplayName = name;
+                m_regraph = regraph;
+            }
+
+            public string DisplayName { get; private set; }
+            public bool IsSticky { get; set; }
+            public void RegraphRequest() { m_regraph(); }
+        }
+    }
+}
