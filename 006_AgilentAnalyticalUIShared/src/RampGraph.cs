@@ -1134,9 +1134,10 @@ namespace Agilent.Analytical.UIShared
                     {
                         // The last series of the client is kept, and up to m_maxCurves - 1 series
                         // before it that belong to the same client are removed. This shrinks a
-                        // pneumatics block back to one curve.
+                        // pneumatics block back to one curve. The search stops above the oven
+                        // at index 0.
                         series = chart.Series[count];
-                        for (int i = 1; i < m_maxCurves; i++)
+                        for (int i = 1; i < m_maxCurves && count > 1; i++)
                         {
                             count--;
                             if (m_client.Equals(chart.Series[count].Tag))
