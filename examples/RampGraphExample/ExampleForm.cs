@@ -42,6 +42,14 @@ namespace RampGraphExample
                 graph.Register(inlet);
                 graph.AddEvent("Valve 1 on", "Valve 1 on", 4.0);
                 graph.AddEvent("Valve 1 off", "Valve 1 off", 20.0);
+                // A few seconds later the second event moves to 24 min.
+                var later = new Timer { Interval = 3000 };
+                later.Tick += (ts, te) =>
+                {
+                    later.Dispose();
+                    graph.UpdateEvent("Valve 1 off", 20.0, "Valve 1 off (moved)", "Valve 1 off", 24.0);
+                };
+                later.Start();
             };
         }
 

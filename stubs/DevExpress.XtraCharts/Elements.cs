@@ -20,10 +20,10 @@ namespace DevExpress.XtraCharts
     using System.Drawing;
     using System.Globalization;
 
-    public enum DashStyle { Solid, Dash, Dot, DashDot, DashDotDot }
+    public enum DashStyle { Solid, Dash, Dot, DashDotDot }
     public enum ViewType { Line }
     public enum ScaleType { Numerical }
-    public enum NumericFormat { General, FixedPoint }
+    public enum NumericFormat { FixedPoint }
 
     /// <summary>
     /// Base of the elements that the designer code wraps in BeginInit/EndInit.
