@@ -1,6 +1,5 @@
 namespace Agilent.Analytical.UIShared
 {
-    using System.Globalization;
     using System.Resources;
 
     /// <summary>
@@ -20,14 +19,12 @@ namespace Agilent.Analytical.UIShared
             }
         }
 
-        internal static CultureInfo Culture { get; set; }
-
         /// <summary>
         /// Title of the post-run marker line.
         /// </summary>
         internal static string POST_RUN
         {
-            get { return ResourceManager.GetString("POST_RUN", Culture); }
+            get { return ResourceManager.GetString("POST_RUN"); }
         }
 
         /// <summary>
@@ -35,7 +32,7 @@ namespace Agilent.Analytical.UIShared
         /// </summary>
         internal static string Run_Time_min
         {
-            get { return ResourceManager.GetString("Run_Time_min", Culture); }
+            get { return ResourceManager.GetString("Run_Time_min"); }
         }
     }
 }
