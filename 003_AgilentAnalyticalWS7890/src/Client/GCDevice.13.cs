@@ -9,12 +9,12 @@ namespace Agilent.Analytical.WS7890.Client
 	public partial class GCDevice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 		/// <summary>
 		/// arg is the InvokeCompletedEventArgs that InvokeAsync posts, and the cast fails for any
-		/// other object. When dp is null, the outcome, including any error, is discarded.
+		/// other object. When GetGasIDVoltageCompleted is null, the outcome, including any error, is discarded.
 		/// </summary>
 		private void OnGetGasIDVoltageOperationCompleted(object arg) {
-			if ((this.dp != null)) {
+			if ((this.GetGasIDVoltageCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dp(this, new GetGasIDVoltageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetGasIDVoltageCompleted(this, new GetGasIDVoltageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -75,13 +75,13 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		/// <summary>
-		/// arg is the InvokeCompletedEventArgs that InvokeAsync posts. When dq is null, the
+		/// arg is the InvokeCompletedEventArgs that InvokeAsync posts. When GenericOpCompleted is null, the
 		/// results, error and cancellation flag are discarded, and nothing here rethrows the error.
 		/// </summary>
 		private void OnGenericOpOperationCompleted(object arg) {
-			if ((this.dq != null)) {
+			if ((this.GenericOpCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dq(this, new GenericOpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GenericOpCompleted(this, new GenericOpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -129,10 +129,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetAlsLogOperationCompleted(object arg) {
-			// When dr is null, the completed call's results and error are dropped.
-			if ((this.dr != null)) {
+			// When GetAlsLogCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetAlsLogCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dr(this, new GetAlsLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetAlsLogCompleted(this, new GetAlsLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -175,10 +175,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnReadBarcodeOperationCompleted(object arg) {
-			// When ds is null, the completed call's results and error are dropped.
-			if ((this.ds != null)) {
+			// When ReadBarcodeCompleted is null, the completed call's results and error are dropped.
+			if ((this.ReadBarcodeCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ds(this, new ReadBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ReadBarcodeCompleted(this, new ReadBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -224,10 +224,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetColCompInfoOperationCompleted(object arg) {
-			// When dt is null, the completed call's results and error are dropped.
-			if ((this.dt != null)) {
+			// When GetColCompInfoCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetColCompInfoCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dt(this, new GetColCompInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetColCompInfoCompleted(this, new GetColCompInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -273,10 +273,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetCounterConfigurationOperationCompleted(object arg) {
-			// When du is null, the completed call's results and error are dropped.
-			if ((this.du != null)) {
+			// When GetCounterConfigurationCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetCounterConfigurationCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.du(this, new GetCounterConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetCounterConfigurationCompleted(this, new GetCounterConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -325,10 +325,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnSetCounterConfigurationOperationCompleted(object arg) {
-			// When dv is null, the completed call's results and error are dropped.
-			if ((this.dv != null)) {
+			// When SetCounterConfigurationCompleted is null, the completed call's results and error are dropped.
+			if ((this.SetCounterConfigurationCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dv(this, new SetCounterConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.SetCounterConfigurationCompleted(this, new SetCounterConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -373,10 +373,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetCounterStatusOperationCompleted(object arg) {
-			// When dw is null, the completed call's results and error are dropped.
-			if ((this.dw != null)) {
+			// When GetCounterStatusCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetCounterStatusCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dw(this, new GetCounterStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetCounterStatusCompleted(this, new GetCounterStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -420,10 +420,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnSetCounterStatusOperationCompleted(object arg) {
-			// When dx is null, the completed call's results and error are dropped.
-			if ((this.dx != null)) {
+			// When SetCounterStatusCompleted is null, the completed call's results and error are dropped.
+			if ((this.SetCounterStatusCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dx(this, new SetCounterStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.SetCounterStatusCompleted(this, new SetCounterStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -468,10 +468,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnResetCounterOperationCompleted(object arg) {
-			// When dy is null, the completed call's results and error are dropped.
-			if ((this.dy != null)) {
+			// When ResetCounterCompleted is null, the completed call's results and error are dropped.
+			if ((this.ResetCounterCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dy(this, new ResetCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ResetCounterCompleted(this, new ResetCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -515,10 +515,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetServiceStateOperationCompleted(object arg) {
-			// When dz is null, the completed call's results and error are dropped.
-			if ((this.dz != null)) {
+			// When GetServiceStateCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetServiceStateCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.dz(this, new GetServiceStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetServiceStateCompleted(this, new GetServiceStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -562,10 +562,10 @@ namespace Agilent.Analytical.WS7890.Client
 		}
 		
 		private void OnGetStatusEventsOperationCompleted(object arg) {
-			// When ea is null, the completed call's results and error are dropped.
-			if ((this.ea != null)) {
+			// When GetStatusEventsCompleted is null, the completed call's results and error are dropped.
+			if ((this.GetStatusEventsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ea(this, new GetStatusEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetStatusEventsCompleted(this, new GetStatusEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

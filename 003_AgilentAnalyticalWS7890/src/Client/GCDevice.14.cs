@@ -18,15 +18,15 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// The result reaches callers only through eb; when it is null, the response and any Error
+        /// The result reaches callers only through SubscribeToDisplayCompleted; when it is null, the response and any Error
         /// are dropped without a trace.
         /// </summary>
         private void OnSubscribeToDisplayOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.SubscribeToDisplayCompleted != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for every call made through SubscribeToDisplayAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new SubscribeToDisplayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SubscribeToDisplayCompleted(this, new SubscribeToDisplayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -76,12 +76,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         /// <summary>
-        /// As with eb, a null ec discards the Status result and any error.
+        /// As with SubscribeToDisplayCompleted, a null SubscribeToStatusCompleted discards the Status result and any error.
         /// </summary>
         private void OnSubscribeToStatusOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.SubscribeToStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new SubscribeToStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SubscribeToStatusCompleted(this, new SubscribeToStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -119,12 +119,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// A null ed discards the store result and any error.
+        /// A null StoreLocalMethodCompleted discards the store result and any error.
         /// </summary>
         private void OnStoreLocalMethodOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.StoreLocalMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new StoreLocalMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StoreLocalMethodCompleted(this, new StoreLocalMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -160,12 +160,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// A null ee discards the load result and any error.
+        /// A null LoadLocalMethodCompleted discards the load result and any error.
         /// </summary>
         private void OnLoadLocalMethodOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.LoadLocalMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new LoadLocalMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadLocalMethodCompleted(this, new LoadLocalMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

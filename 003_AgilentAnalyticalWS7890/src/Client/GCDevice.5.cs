@@ -106,17 +106,17 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// This runs once per finished call. When d is null, the outcome is dropped, including any
+        /// This runs once per finished call. When AddUserDefinedEMFCompleted is null, the outcome is dropped, including any
         /// Error, and nothing is thrown.
         /// </summary>
         private void OnAddUserDefinedEMFOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.AddUserDefinedEMFCompleted != null)) {
                 // arg comes from InvokeAsync as InvokeCompletedEventArgs; this callback is
                 // registered nowhere else.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on as given, so a handler has to check them
                 // before using the results.
-                this.d(this, new AddUserDefinedEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserDefinedEMFCompleted(this, new AddUserDefinedEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,12 +163,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When f is null, the abort outcome, including its Error, is dropped without a trace.
+        /// When AlsAbortCompleted is null, the abort outcome, including its Error, is dropped without a trace.
         /// </summary>
         private void OnAlsAbortOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.AlsAbortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new AlsAbortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AlsAbortCompleted(this, new AlsAbortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,12 +211,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When g is null, nothing is raised for this call.
+        /// When AlsPrepBackCompleted is null, nothing is raised for this call.
         /// </summary>
         private void OnAlsPrepBackOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.AlsPrepBackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new AlsPrepBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AlsPrepBackCompleted(this, new AlsPrepBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,12 +259,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When h is null, the completion, including any Error, is dropped.
+        /// When AlsPrepFrontCompleted is null, the completion, including any Error, is dropped.
         /// </summary>
         private void OnAlsPrepFrontOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.AlsPrepFrontCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new AlsPrepFrontCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AlsPrepFrontCompleted(this, new AlsPrepFrontCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,12 +307,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When i is null, nothing is raised.
+        /// When AlsPrepTrayCompleted is null, nothing is raised.
         /// </summary>
         private void OnAlsPrepTrayOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.AlsPrepTrayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new AlsPrepTrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AlsPrepTrayCompleted(this, new AlsPrepTrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,12 +355,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When j is null, the stop outcome is dropped.
+        /// When AlsStopCompleted is null, the stop outcome is dropped.
         /// </summary>
         private void OnAlsStopOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.AlsStopCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new AlsStopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AlsStopCompleted(this, new AlsStopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,12 +403,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When m is null, the outcome and any Error are dropped.
+        /// When CalibrateHydrogenSensorCompleted is null, the outcome and any Error are dropped.
         /// </summary>
         private void OnCalibrateHydrogenSensorOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.CalibrateHydrogenSensorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new CalibrateHydrogenSensorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CalibrateHydrogenSensorCompleted(this, new CalibrateHydrogenSensorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,12 +455,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When o is null, nothing is raised.
+        /// When ContinueInjectionCompleted is null, nothing is raised.
         /// </summary>
         private void OnContinueInjectionOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.ContinueInjectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new ContinueInjectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ContinueInjectionCompleted(this, new ContinueInjectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,12 +505,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When p is null, the echoed text is dropped.
+        /// When EchoCompleted is null, the echoed text is dropped.
         /// </summary>
         private void OnEchoOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.EchoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new EchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EchoCompleted(this, new EchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,12 +556,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When q is null, the channel list is dropped.
+        /// When GetAnalogOutInfoCompleted is null, the channel list is dropped.
         /// </summary>
         private void OnGetAnalogOutInfoOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.GetAnalogOutInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new GetAnalogOutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAnalogOutInfoCompleted(this, new GetAnalogOutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,12 +604,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When r is null, the clock reading is dropped.
+        /// When GetClockCompleted is null, the clock reading is dropped.
         /// </summary>
         private void OnGetClockOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.GetClockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new GetClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetClockCompleted(this, new GetClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -653,12 +653,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When s is null, the context string is dropped.
+        /// When GetConnectionContextCompleted is null, the context string is dropped.
         /// </summary>
         private void OnGetConnectionContextOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.GetConnectionContextCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new GetConnectionContextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetConnectionContextCompleted(this, new GetConnectionContextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,22 +7,6 @@ namespace Agilent.Analytical.WS7890.Client {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GCDevice", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodIndexParameter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ThresholdCrossedEventInfoArgs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodandIndex))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(KeyPressedEvent))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReadinessControl))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceControl))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LeaseTerms))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InletStatus))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EMF_DescriptionListArgs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EMF_ListType))]
     public partial class GCDevice : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -485,6 +469,549 @@ namespace Agilent.Analytical.WS7890.Client {
         /// <remarks/>
         public void GetHydrogenSensorCalibrationInfoAsync(object GetHydrogenSensorCalibrationInfoRequest) {
             this.GetHydrogenSensorCalibrationInfoAsync(GetHydrogenSensorCalibrationInfoRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetHydrogenSensorCalibrationInfoAsync(object GetHydrogenSensorCalibrationInfoRequest, object userState) {
+            if ((this.GetHydrogenSensorCalibrationInfoOperationCompleted == null)) {
+                this.GetHydrogenSensorCalibrationInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetHydrogenSensorCalibrationInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetHydrogenSensorCalibrationInfo", new object[] {
+                        GetHydrogenSensorCalibrationInfoRequest}, this.GetHydrogenSensorCalibrationInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetHydrogenSensorCalibrationInfoOperationCompleted(object arg) {
+            if ((this.ae != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ae(this, new GetHydrogenSensorCalibrationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetID", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetIDResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public InstrumentID GetID([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetIDRequest) {
+            object[] results = this.Invoke("GetID", new object[] {
+                        GetIDRequest});
+            return ((InstrumentID)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetID(object GetIDRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetID", new object[] {
+                        GetIDRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public InstrumentID EndGetID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((InstrumentID)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetIDAsync(object GetIDRequest) {
+            this.GetIDAsync(GetIDRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetIDAsync(object GetIDRequest, object userState) {
+            if ((this.GetIDOperationCompleted == null)) {
+                this.GetIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetIDOperationCompleted);
+            }
+            this.InvokeAsync("GetID", new object[] {
+                        GetIDRequest}, this.GetIDOperationCompleted, userState);
+        }
+        
+        private void OnGetIDOperationCompleted(object arg) {
+            if ((this.af != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.af(this, new GetIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetInstrumentSchedule", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlArrayAttribute("InstrumentSchedule", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute("ScheduleEntry", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public InstrumentScheduleEntryType[] GetInstrumentSchedule([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetInstrumentScheduleParameterType) {
+            object[] results = this.Invoke("GetInstrumentSchedule", new object[] {
+                        GetInstrumentScheduleParameterType});
+            return ((InstrumentScheduleEntryType[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetInstrumentSchedule(object GetInstrumentScheduleParameterType, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetInstrumentSchedule", new object[] {
+                        GetInstrumentScheduleParameterType}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public InstrumentScheduleEntryType[] EndGetInstrumentSchedule(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((InstrumentScheduleEntryType[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetInstrumentScheduleAsync(object GetInstrumentScheduleParameterType) {
+            this.GetInstrumentScheduleAsync(GetInstrumentScheduleParameterType, null);
+        }
+        
+        /// <remarks/>
+        public void GetInstrumentScheduleAsync(object GetInstrumentScheduleParameterType, object userState) {
+            if ((this.GetInstrumentScheduleOperationCompleted == null)) {
+                this.GetInstrumentScheduleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetInstrumentScheduleOperationCompleted);
+            }
+            this.InvokeAsync("GetInstrumentSchedule", new object[] {
+                        GetInstrumentScheduleParameterType}, this.GetInstrumentScheduleOperationCompleted, userState);
+        }
+        
+        private void OnGetInstrumentScheduleOperationCompleted(object arg) {
+            if ((this.ag != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ag(this, new GetInstrumentScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetLinerInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetLinerInfoResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public LinerBarcodeData GetLinerInfo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] LinerInfoRequest GetLinerInfoRequest) {
+            object[] results = this.Invoke("GetLinerInfo", new object[] {
+                        GetLinerInfoRequest});
+            return ((LinerBarcodeData)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetLinerInfo(LinerInfoRequest GetLinerInfoRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetLinerInfo", new object[] {
+                        GetLinerInfoRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public LinerBarcodeData EndGetLinerInfo(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((LinerBarcodeData)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLinerInfoAsync(LinerInfoRequest GetLinerInfoRequest) {
+            this.GetLinerInfoAsync(GetLinerInfoRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetLinerInfoAsync(LinerInfoRequest GetLinerInfoRequest, object userState) {
+            if ((this.GetLinerInfoOperationCompleted == null)) {
+                this.GetLinerInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLinerInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetLinerInfo", new object[] {
+                        GetLinerInfoRequest}, this.GetLinerInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetLinerInfoOperationCompleted(object arg) {
+            if ((this.ah != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ah(this, new GetLinerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetLocalClock", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetLocalClockResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public LocalClockType GetLocalClock([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetLocalClockRequest) {
+            object[] results = this.Invoke("GetLocalClock", new object[] {
+                        GetLocalClockRequest});
+            return ((LocalClockType)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetLocalClock(object GetLocalClockRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetLocalClock", new object[] {
+                        GetLocalClockRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public LocalClockType EndGetLocalClock(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((LocalClockType)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLocalClockAsync(object GetLocalClockRequest) {
+            this.GetLocalClockAsync(GetLocalClockRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetLocalClockAsync(object GetLocalClockRequest, object userState) {
+            if ((this.GetLocalClockOperationCompleted == null)) {
+                this.GetLocalClockOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLocalClockOperationCompleted);
+            }
+            this.InvokeAsync("GetLocalClock", new object[] {
+                        GetLocalClockRequest}, this.GetLocalClockOperationCompleted, userState);
+        }
+        
+        private void OnGetLocalClockOperationCompleted(object arg) {
+            if ((this.ai != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ai(this, new GetLocalClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetLogResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public GetLogResponse GetLog([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] LogRequest GetLogRequest) {
+            object[] results = this.Invoke("GetLog", new object[] {
+                        GetLogRequest});
+            return ((GetLogResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetLog(LogRequest GetLogRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetLog", new object[] {
+                        GetLogRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public GetLogResponse EndGetLog(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((GetLogResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLogAsync(LogRequest GetLogRequest) {
+            this.GetLogAsync(GetLogRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetLogAsync(LogRequest GetLogRequest, object userState) {
+            if ((this.GetLogOperationCompleted == null)) {
+                this.GetLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLogOperationCompleted);
+            }
+            this.InvokeAsync("GetLog", new object[] {
+                        GetLogRequest}, this.GetLogOperationCompleted, userState);
+        }
+        
+        private void OnGetLogOperationCompleted(object arg) {
+            if ((this.aj != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.aj(this, new GetLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetMetadata", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetMetadataResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public Metadata GetMetadata([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetMetadataRequest) {
+            object[] results = this.Invoke("GetMetadata", new object[] {
+                        GetMetadataRequest});
+            return ((Metadata)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMetadata(object GetMetadataRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMetadata", new object[] {
+                        GetMetadataRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Metadata EndGetMetadata(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Metadata)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMetadataAsync(object GetMetadataRequest) {
+            this.GetMetadataAsync(GetMetadataRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetMetadataAsync(object GetMetadataRequest, object userState) {
+            if ((this.GetMetadataOperationCompleted == null)) {
+                this.GetMetadataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMetadataOperationCompleted);
+            }
+            this.InvokeAsync("GetMetadata", new object[] {
+                        GetMetadataRequest}, this.GetMetadataOperationCompleted, userState);
+        }
+        
+        private void OnGetMetadataOperationCompleted(object arg) {
+            if ((this.ak != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ak(this, new GetMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetMethod", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetMethodResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public Method GetMethod([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetMethodRequest) {
+            object[] results = this.Invoke("GetMethod", new object[] {
+                        GetMethodRequest});
+            return ((Method)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMethod(object GetMethodRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMethod", new object[] {
+                        GetMethodRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Method EndGetMethod(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Method)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMethodAsync(object GetMethodRequest) {
+            this.GetMethodAsync(GetMethodRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetMethodAsync(object GetMethodRequest, object userState) {
+            if ((this.GetMethodOperationCompleted == null)) {
+                this.GetMethodOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMethodOperationCompleted);
+            }
+            this.InvokeAsync("GetMethod", new object[] {
+                        GetMethodRequest}, this.GetMethodOperationCompleted, userState);
+        }
+        
+        private void OnGetMethodOperationCompleted(object arg) {
+            if ((this.al != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.al(this, new GetMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetMethodMetadata", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetMethodMetadataResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public MethodMetadata GetMethodMetadata([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetMethodMetadataRequest) {
+            object[] results = this.Invoke("GetMethodMetadata", new object[] {
+                        GetMethodMetadataRequest});
+            return ((MethodMetadata)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMethodMetadata(object GetMethodMetadataRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMethodMetadata", new object[] {
+                        GetMethodMetadataRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public MethodMetadata EndGetMethodMetadata(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((MethodMetadata)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMethodMetadataAsync(object GetMethodMetadataRequest) {
+            this.GetMethodMetadataAsync(GetMethodMetadataRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetMethodMetadataAsync(object GetMethodMetadataRequest, object userState) {
+            if ((this.GetMethodMetadataOperationCompleted == null)) {
+                this.GetMethodMetadataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMethodMetadataOperationCompleted);
+            }
+            this.InvokeAsync("GetMethodMetadata", new object[] {
+                        GetMethodMetadataRequest}, this.GetMethodMetadataOperationCompleted, userState);
+        }
+        
+        private void OnGetMethodMetadataOperationCompleted(object arg) {
+            if ((this.am != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.am(this, new GetMethodMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetMethodPlus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetMethodPlusReturnType", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public MethodPlusType GetMethodPlus([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] GetMethodPlusParameters GetMethodPlusParametersType) {
+            object[] results = this.Invoke("GetMethodPlus", new object[] {
+                        GetMethodPlusParametersType});
+            return ((MethodPlusType)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMethodPlus(GetMethodPlusParameters GetMethodPlusParametersType, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMethodPlus", new object[] {
+                        GetMethodPlusParametersType}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public MethodPlusType EndGetMethodPlus(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((MethodPlusType)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMethodPlusAsync(GetMethodPlusParameters GetMethodPlusParametersType) {
+            this.GetMethodPlusAsync(GetMethodPlusParametersType, null);
+        }
+        
+        /// <remarks/>
+        public void GetMethodPlusAsync(GetMethodPlusParameters GetMethodPlusParametersType, object userState) {
+            if ((this.GetMethodPlusOperationCompleted == null)) {
+                this.GetMethodPlusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMethodPlusOperationCompleted);
+            }
+            this.InvokeAsync("GetMethodPlus", new object[] {
+                        GetMethodPlusParametersType}, this.GetMethodPlusOperationCompleted, userState);
+        }
+        
+        private void OnGetMethodPlusOperationCompleted(object arg) {
+            if ((this.an != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.an(this, new GetMethodPlusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetMSD", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetMSDResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public MSDConfiguration GetMSD([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetMSDRequest) {
+            object[] results = this.Invoke("GetMSD", new object[] {
+                        GetMSDRequest});
+            return ((MSDConfiguration)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMSD(object GetMSDRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMSD", new object[] {
+                        GetMSDRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public MSDConfiguration EndGetMSD(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((MSDConfiguration)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMSDAsync(object GetMSDRequest) {
+            this.GetMSDAsync(GetMSDRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetMSDAsync(object GetMSDRequest, object userState) {
+            if ((this.GetMSDOperationCompleted == null)) {
+                this.GetMSDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMSDOperationCompleted);
+            }
+            this.InvokeAsync("GetMSD", new object[] {
+                        GetMSDRequest}, this.GetMSDOperationCompleted, userState);
+        }
+        
+        private void OnGetMSDOperationCompleted(object arg) {
+            if ((this.ao != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ao(this, new GetMSDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetStatusResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public Status GetStatus([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetStatusRequest) {
+            object[] results = this.Invoke("GetStatus", new object[] {
+                        GetStatusRequest});
+            return ((Status)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetStatus(object GetStatusRequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetStatus", new object[] {
+                        GetStatusRequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Status EndGetStatus(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Status)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetStatusAsync(object GetStatusRequest) {
+            this.GetStatusAsync(GetStatusRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetStatusAsync(object GetStatusRequest, object userState) {
+            if ((this.GetStatusOperationCompleted == null)) {
+                this.GetStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetStatusOperationCompleted);
+            }
+            this.InvokeAsync("GetStatus", new object[] {
+                        GetStatusRequest}, this.GetStatusOperationCompleted, userState);
+        }
+        
+        private void OnGetStatusOperationCompleted(object arg) {
+            if ((this.ap != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ap(this, new GetStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetStatusA", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetStatusAResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public Status GetStatusA([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetStatusARequest) {
+            object[] results = this.Invoke("GetStatusA", new object[] {
+                        GetStatusARequest});
+            return ((Status)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetStatusA(object GetStatusARequest, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetStatusA", new object[] {
+                        GetStatusARequest}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Status EndGetStatusA(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Status)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetStatusAAsync(object GetStatusARequest) {
+            this.GetStatusAAsync(GetStatusARequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetStatusAAsync(object GetStatusARequest, object userState) {
+            if ((this.GetStatusAOperationCompleted == null)) {
+                this.GetStatusAOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetStatusAOperationCompleted);
+            }
+            this.InvokeAsync("GetStatusA", new object[] {
+                        GetStatusARequest}, this.GetStatusAOperationCompleted, userState);
+        }
+        
+        private void OnGetStatusAOperationCompleted(object arg) {
+            if ((this.aq != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.aq(this, new GetStatusACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetSyringeInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetSyringeInfoResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+        public SyringeBarcodeData GetSyringeInfo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] SyringeInfoRequest GetSyringeInfoRequest) {
+            object[] results = this.Invoke("GetSyringeInfo", new object[] {
+                        GetSyringeInfoRequest});
+            return ((SyringeBarcodeData)(results[0]));
         }
     }
 }

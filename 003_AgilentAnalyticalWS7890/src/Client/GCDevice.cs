@@ -12,7 +12,7 @@ namespace Agilent.Analytical.WS7890.Client
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReadinessControl))]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "GCDevice", Namespace = "http://www.gc-instrument.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name = "GCDevice", Namespace = "http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ThresholdCrossedEventInfoArgs))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodIndexParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MethodandIndex))]
@@ -151,6 +151,92 @@ namespace Agilent.Analytical.WS7890.Client
         private System.Threading.SendOrPostCallback StoreLocalMethodOperationCompleted;
         private System.Threading.SendOrPostCallback LoadLocalMethodOperationCompleted;
         private System.Threading.SendOrPostCallback MSSPrepareSamplesOperationCompleted;
+
+        private GetCPFLabelCompletedEventHandler t;
+        private GetEffectiveConfigurationCompletedEventHandler u;
+        private GetEMFCompletedEventHandler w;
+        private GetEMF_ErrorThresholdCompletedEventHandler x;
+        private GetEMF_MetaDataCompletedEventHandler y;
+        private GetEMF_PrimaryCountersCompletedEventHandler z;
+        private GetEMF_StatusCompletedEventHandler aa;
+        private GetEMF_WarningThresholdCompletedEventHandler ab;
+        private GetHeadspaceCompletedEventHandler ac;
+        private GetHydrogenSensorInfoCompletedEventHandler ad;
+        private GetHydrogenSensorCalibrationInfoCompletedEventHandler ae;
+        private GetIDCompletedEventHandler af;
+        private GetInstrumentScheduleCompletedEventHandler ag;
+        private GetLinerInfoCompletedEventHandler ah;
+        private GetLocalClockCompletedEventHandler ai;
+        private GetLogCompletedEventHandler aj;
+        private GetMetadataCompletedEventHandler ak;
+        private GetMethodCompletedEventHandler al;
+        private GetMethodMetadataCompletedEventHandler am;
+        private GetMethodPlusCompletedEventHandler an;
+        private GetMSDCompletedEventHandler ao;
+        private GetStatusCompletedEventHandler ap;
+        private GetStatusACompletedEventHandler aq;
+        private GetSyringeInfoCompletedEventHandler ar;
+        private GetUserConfigurationCompletedEventHandler at;
+        private GetWSDLVersionCompletedEventHandler au;
+        private MSDShutdownCompletedEventHandler av;
+        private MSDVentCompletedEventHandler aw;
+        private PoPXCDCompletedEventHandler ax;
+        private PrepareCompletedEventHandler ay;
+        private PrepareSamplesCompletedEventHandler az;
+        private ReadDisplayCompletedEventHandler ba;
+        private RebootCompletedEventHandler bb;
+        private ReleaseLicenseCompletedEventHandler bc;
+        private RemoveUserDefinedEMFCompletedEventHandler bd;
+        private RequestLicenseCompletedEventHandler be;
+        private ResetEMFCompletedEventHandler bf;
+        private SendKeystrokesCompletedEventHandler bg;
+        private SetAnalogOutInfoCompletedEventHandler bh;
+        private SetClockCompletedEventHandler bi;
+        private SetColumnCalibrationCompletedEventHandler bj;
+        private SetColumnInfoCompletedEventHandler bk;
+        private SetCPFLabelCompletedEventHandler bl;
+        private SetDefaultThresholdCompletedEventHandler bm;
+        private SetEMFCompletedEventHandler bn;
+        private SetEMF_ErrorThresholdCompletedEventHandler bo;
+        private SetEMF_StatusCompletedEventHandler bp;
+        private SetEMF_WarningThresholdCompletedEventHandler bq;
+        private SetHeadspaceCompletedEventHandler br;
+        private SetHostReadinessCompletedEventHandler bs;
+        private SetHydrogenSensorInfoCompletedEventHandler bt;
+        private SetInjectionSourceCompletedEventHandler bu;
+        private SetInstrumentScheduleCompletedEventHandler bv;
+        private SetKeyboardLockCompletedEventHandler bw;
+        private SetLinerInfoCompletedEventHandler bx;
+        private SetLocalClockCompletedEventHandler bz;
+        private SetMethodCompletedEventHandler ca;
+        private SetMethodPlusCompletedEventHandler cb;
+        private SetMSDCompletedEventHandler cc;
+        private SetNetworkHostNameCompletedEventHandler cd;
+        private SetSleepHoldCompletedEventHandler ce;
+        private SetSyringeInfoCompletedEventHandler cf;
+        private SetUserConfigurationCompletedEventHandler cg;
+        private SetValveStatusCompletedEventHandler ch;
+        private SleepCompletedEventHandler ci;
+        private StartCompletedEventHandler cj;
+        private StopCompletedEventHandler ck;
+        private SubscribeToDataCompletedEventHandler cl;
+        private SubscribeToEventsCompletedEventHandler cm;
+        private WakeupCompletedEventHandler cn;
+        private WriteDisplayCompletedEventHandler co;
+        private AdjustNPDBeadCompletedEventHandler cp;
+        private BarcodeVialCompletedEventHandler cq;
+        private ChallengeLicenseCompletedEventHandler cr;
+        private ConfirmLicenseCompletedEventHandler cs;
+        private PoPConnectDeviceCompletedEventHandler ct;
+        private PoPConfigureInstrumentCompletedEventHandler cu;
+        private PoPGetDeviceEEPROMCompletedEventHandler cv;
+        private GetPoPConfigurationCompletedEventHandler cw;
+        private GetPoPControlCompletedEventHandler cx;
+        private GetPoPStatusCompletedEventHandler cy;
+        private PoPMountDeviceCompletedEventHandler cz;
+        private PoPReleaseDeviceChannelCompletedEventHandler da;
+        private PoPSetDeviceEEPROMCompletedEventHandler db;
+        private MSSPrepareSamplesCompletedEventHandler ef;
 
         /// <remarks/>
         public GCDevice() {

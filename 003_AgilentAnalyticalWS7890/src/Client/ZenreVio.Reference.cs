@@ -2,7 +2,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SyringeInfoRequest {
         
@@ -34,7 +34,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SyringeInfo {
         
@@ -138,7 +138,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SyringeBarcodeData {
         
@@ -182,7 +182,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SubscribeToDisplayRequest {
         
@@ -250,7 +250,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SubscribeToDataRequest {
         
@@ -403,7 +403,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetClockResponse))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class RunningTime {
         
@@ -479,7 +479,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetClockResponse : RunningTime {
         
@@ -511,7 +511,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SignalSourceInfo {
         
@@ -568,7 +568,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     public partial class SubscribeToDataRequestZeroInfo {
         
         private int[] zeroAtField;
@@ -599,7 +599,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SignalTimeTableRow {
         
@@ -643,7 +643,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class TrapStatus {
         
@@ -663,7 +663,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ThermalZoneStatus {
         
@@ -743,7 +743,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class StatusMTD2 {
         
@@ -979,7 +979,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class StatusMSS {
         
@@ -1191,7 +1191,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class StatusLTM {
         
@@ -1247,7 +1247,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class StatusQQQ {
         
@@ -1315,7 +1315,7 @@ namespace Agilent.Analytical.WS7890.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.instrument-vendor.example/schemas/Analytical/Instrument/GC7890/2006/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class APCStatus {
         
