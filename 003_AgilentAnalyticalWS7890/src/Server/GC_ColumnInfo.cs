@@ -1,5 +1,4 @@
 using System;
-using Agilent.Analytical.WS7890.Server.Code;
 
 namespace Agilent.Analytical.WS7890.Server
 {

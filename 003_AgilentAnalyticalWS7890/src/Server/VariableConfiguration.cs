@@ -1,6 +1,4 @@
 using System;
-using Agilent.Analytical.WS7890.Server.Code;
-using Agilent.Analytical.WS7890.Server.Utilities;
 
 namespace Agilent.Analytical.WS7890.Server
 {
