@@ -6,7 +6,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceScheduleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.GetSequenceScheduleResponseArgs GetSequenceScheduleResponse1;
         
         public GetSequenceScheduleResponse() {
@@ -22,10 +22,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceScheduleDurationRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleDurationRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleDurationRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector GetSequenceScheduleDurationRequest1;
         
         public GetSequenceScheduleDurationRequest() {
@@ -42,7 +42,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceScheduleDurationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleDurationResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceScheduleDurationResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SequenceScheduleDuration GetSequenceScheduleDurationResponse1;
         
         public GetSequenceScheduleDurationResponse() {
@@ -58,10 +58,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceSuccessorRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceSuccessorRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceSuccessorRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector GetSequenceSuccessorRequest1;
         
         public GetSequenceSuccessorRequest() {
@@ -78,7 +78,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceSuccessorResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceSuccessorResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceSuccessorResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SequenceElementSelector GetSequenceSuccessorResponse1;
         
         public GetSequenceSuccessorResponse() {
@@ -94,10 +94,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceVialProcessingOrderPolicyRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceVialProcessingOrderPolicyRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceVialProcessingOrderPolicyRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector GetSequenceVialProcessingOrderPolicyRequest1;
         
         public GetSequenceVialProcessingOrderPolicyRequest() {
@@ -114,7 +114,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSequenceVialProcessingOrderPolicyResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceVialProcessingOrderPolicyResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSequenceVialProcessingOrderPolicyResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialProcessingOrderPolicySelector GetSequenceVialProcessingOrderPolicyResponse1;
         
         public GetSequenceVialProcessingOrderPolicyResponse() {
@@ -130,10 +130,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSerialNumberRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSerialNumberRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSerialNumberRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetSerialNumberRequest1;
         
         public GetSerialNumberRequest() {
@@ -150,7 +150,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetSerialNumberResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSerialNumberResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSerialNumberResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public string GetSerialNumberResponse1;
         
         public GetSerialNumberResponse() {
@@ -166,10 +166,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetStatusRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStatusRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStatusRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetStatusRequest1;
         
         public GetStatusRequest() {
@@ -186,7 +186,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetStatusResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStatusResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStatusResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.Status GetStatusResponse1;
         
         public GetStatusResponse() {
@@ -202,10 +202,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetTestStatusRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTestStatusRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTestStatusRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetTestStatusRequest1;
         
         public GetTestStatusRequest() {
@@ -222,7 +222,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetTestStatusResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTestStatusResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTestStatusResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.TestStatus GetTestStatusResponse1;
         
         public GetTestStatusResponse() {
@@ -238,10 +238,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetTransferLineInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransferLineInfoRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransferLineInfoRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetTransferLineInfoRequest1;
         
         public GetTransferLineInfoRequest() {
@@ -258,7 +258,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetTransferLineInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransferLineInfoResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransferLineInfoResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.TransferLineInfo GetTransferLineInfoResponse1;
         
         public GetTransferLineInfoResponse() {
@@ -274,10 +274,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetUserConfigurationRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserConfigurationRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserConfigurationRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetUserConfigurationRequest1;
         
         public GetUserConfigurationRequest() {
@@ -294,7 +294,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetUserConfigurationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserConfigurationResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserConfigurationResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.GetUserConfigurationResponseArgs GetUserConfigurationResponse1;
         
         public GetUserConfigurationResponse() {
@@ -310,10 +310,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetValveOnOffRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveOnOffRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveOnOffRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetValveOnOffRequest1;
         
         public GetValveOnOffRequest() {
@@ -330,7 +330,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetValveOnOffResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveOnOffResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveOnOffResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ValveArgs GetValveOnOffResponse1;
         
         public GetValveOnOffResponse() {
@@ -346,10 +346,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetValveStateRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveStateRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveStateRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public byte GetValveStateRequest1;
         
         public GetValveStateRequest() {
@@ -366,7 +366,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetValveStateResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveStateResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValveStateResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public bool GetValveStateResponse1;
         
         public GetValveStateResponse() {
@@ -382,10 +382,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialIDRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialIDRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialIDRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.GetVialIDRequestArgs GetVialIDRequest1;
         
         public GetVialIDRequest() {
@@ -402,7 +402,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialIDResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialIDResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialIDResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public byte GetVialIDResponse1;
         
         public GetVialIDResponse() {
@@ -418,10 +418,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialInterlockRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialInterlockRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialInterlockRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialLocationSelector GetVialInterlockRequest1;
         
         public GetVialInterlockRequest() {
@@ -438,7 +438,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialInterlockResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialInterlockResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialInterlockResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public bool GetVialInterlockResponse1;
         
         public GetVialInterlockResponse() {
@@ -454,10 +454,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialLeakTestStatusRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialLeakTestStatusRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialLeakTestStatusRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object GetVialLeakTestStatusRequest1;
         
         public GetVialLeakTestStatusRequest() {
@@ -474,7 +474,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetVialLeakTestStatusResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialLeakTestStatusResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVialLeakTestStatusResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialLeakTestStatus GetVialLeakTestStatusResponse1;
         
         public GetVialLeakTestStatusResponse() {
@@ -490,10 +490,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetZoneTemperatureRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetZoneTemperatureRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetZoneTemperatureRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public uint GetZoneTemperatureRequest1;
         
         public GetZoneTemperatureRequest() {
@@ -510,7 +510,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetZoneTemperatureResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetZoneTemperatureResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetZoneTemperatureResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ZoneTemperatureValue GetZoneTemperatureResponse1;
         
         public GetZoneTemperatureResponse() {
@@ -526,10 +526,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class InsertSequenceElementsRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertSequenceElementsRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertSequenceElementsRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.InsertSequenceElementsRequestArgs InsertSequenceElementsRequest1;
         
         public InsertSequenceElementsRequest() {
@@ -546,7 +546,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class InsertSequenceElementsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertSequenceElementsResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertSequenceElementsResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.InsertSequenceElementsResponseArgs InsertSequenceElementsResponse1;
         
         public InsertSequenceElementsResponse() {
@@ -562,10 +562,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LoadMethodRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadMethodRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadMethodRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector LoadMethodRequest1;
         
         public LoadMethodRequest() {
@@ -582,7 +582,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LoadMethodResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadMethodResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadMethodResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.LoadMethodResponseArgs LoadMethodResponse1;
         
         public LoadMethodResponse() {
@@ -598,10 +598,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LoadSequenceRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSequenceRequest", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSequenceRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector LoadSequenceRequest1;
         
         public LoadSequenceRequest() {
@@ -618,7 +618,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LoadSequenceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSequenceResponse", Namespace="http://www.agilent.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoadSequenceResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.LoadSequenceResponseArgs LoadSequenceResponse1;
         
         public LoadSequenceResponse() {

@@ -7,7 +7,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class ReleaseLicenseEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ReleaseLicenseEventArgs ReleaseLicenseEventNotification;
 
         public ReleaseLicenseEvent() {
@@ -23,7 +23,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SampleStatusChangeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SampleStatusChangeEventArgs SampleStatusChangeEventNotification;
 
         public SampleStatusChangeEvent() {
@@ -39,7 +39,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SequenceChangeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SequenceChangeEventArgs SequenceChangeEventNotification;
 
         public SequenceChangeEvent() {
@@ -55,7 +55,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SequencePauseEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public System.EventArgs SequencePauseEventNotification;
 
         public SequencePauseEvent() {
@@ -71,7 +71,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SequenceResumeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public System.EventArgs SequenceResumeEventNotification;
 
         public SequenceResumeEvent() {
@@ -87,7 +87,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SequenceStartEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public System.EventArgs SequenceStartEventNotification;
 
         public SequenceStartEvent() {
@@ -103,7 +103,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SequenceStopEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SequenceStopEventArgs SequenceStopEventNotification;
 
         public SequenceStopEvent() {
@@ -119,7 +119,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetClockDateTimeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SetClockDateTimeEventArgs SetClockDateTimeEventNotification;
 
         public SetClockDateTimeEvent() {
@@ -135,7 +135,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SleepWakeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SleepWakeEventArgs SleepWakeEventNotification;
 
         public SleepWakeEvent() {
@@ -151,7 +151,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StartTestEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StartTestEventArgs StartTestEventNotification;
 
         public StartTestEvent() {
@@ -167,7 +167,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StatusChangeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StatusChangeEventArgs StatusChangeEventNotification;
 
         public StatusChangeEvent() {
@@ -183,7 +183,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class TestEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.TestEventArgs TestEventNotification;
 
         public TestEvent() {
@@ -199,7 +199,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class TestZoneEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ZoneTestResultEventArgs TestZoneEventNotification;
 
         public TestZoneEvent() {
@@ -215,7 +215,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class TickEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public System.EventArgs TickEventNotification;
 
         public TickEvent() {
@@ -231,7 +231,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialDelayEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialDelayEventArgs VialDelayEventNotification;
 
         public VialDelayEvent() {
@@ -247,7 +247,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialLeakTestStatusChangeEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialLeakTestStatusChangeEventArgs VialLeakTestStatusChangeEventNotification;
 
         public VialLeakTestStatusChangeEvent() {
@@ -263,7 +263,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialNotFoundEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialNotFoundEventArgs VialNotFoundEventNotification;
 
         public VialNotFoundEvent() {
@@ -279,7 +279,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialProcessEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialProcessEventArgs VialProcessEventNotification;
 
         public VialProcessEvent() {
@@ -295,7 +295,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialSkippedEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialSkippedEventArgs VialSkippedEventNotification;
 
         public VialSkippedEvent() {
@@ -311,7 +311,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class VialTransferEvent {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instruments.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.VialTransferEventArgs VialTransferEventNotification;
 
         public VialTransferEvent() {

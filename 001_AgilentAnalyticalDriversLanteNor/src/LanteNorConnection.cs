@@ -8,6 +8,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     using System.Xml.Serialization;
     using System.Net.Security;
     using System.ServiceModel.Channels;
+    using Agilent.Analytical.RC.Adapter;
     
     
     /// <summary>
@@ -1088,8 +1089,8 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         /// Requests ownership.
         /// </summary>
         public void RequestOwnership(string requestor, bool bChallenge, bool bSynchronous, TimeSpan timeout) {
-            // If this connection is already owner, nothing is sent. m_client is used directly, so
-            // the proxy must already be open.
+            // If this connection is already owner, nothing is sent. Client opens the proxy when
+            // it is not open yet.
             if (!this.IsOwner) {
                 LicenseRequestArgs request = new LicenseRequestArgs();
                 request.Challenge = bChallenge;
@@ -1098,7 +1099,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
                 // Fractional seconds of the timeout are dropped.
                 request.Duration = (uint)timeout.TotalSeconds;
                 request.RequestorName = requestor;
-                RequestLicenseResponse response = this.m_client.RequestLicense(string.Empty, request);
+                RequestLicenseResponse response = this.Client.RequestLicense(string.Empty, request);
                 // The stored arguments and key are replaced only when a key is granted. The old
                 // key is released only after the new one arrives, so a denial keeps the existing
                 // license.
@@ -1129,7 +1130,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
                 ReleaseLicense();
                 m_licenseRequestArgs.PrivilegeLevel = PrivilegeLevel.USER;
                 m_licenseRequestArgs.Duration = 0;
-                RequestLicenseResponse response = this.m_client.RequestLicense(string.Empty, m_licenseRequestArgs);
+                RequestLicenseResponse response = this.Client.RequestLicense(string.Empty, m_licenseRequestArgs);
                 this.m_requestHeader = response.LicenseKey;
                 this.m_ownerName = response.OwnerName;
             }
@@ -1266,9 +1267,9 @@ namespace Agilent.Analytical.Drivers.LanteNor {
                 // The value's runtime type chooses the threshold kind. A null value throws
                 // NullReferenceException.
                 if (value.GetType() == typeof(DateTime)) {
-                    this.SetCounterThresholds(sel, (DateTime)value);
+                    this.SetCounterThreshold(c, (DateTime)value);
                 } else if (value.GetType() == typeof(TimeSpan)) {
-                    this.SetCounterThresholds(sel, (TimeSpan)value);
+                    this.SetCounterThreshold(c, (TimeSpan)value);
                 } else {
                     // Unboxing requires a boxed uint exactly. A boxed int or long throws
                     // InvalidCastException.
@@ -1341,9 +1342,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         /// </summary>
         /// <param name="state">The state.</param>
         public void SetKeyboardLock(OnOffState state) {
-            // m_client is used directly, so this throws NullReferenceException before the proxy
-            // has been opened.
-            this.m_client.SetKeyboardLock(this.m_requestHeader, state);
+            this.Client.SetKeyboardLock(this.m_requestHeader, state);
         }
 
         /// <summary>
@@ -1351,7 +1350,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         /// </summary>
         /// <returns>The keyboard state</returns>
         public OnOffState GetKeyboardLock() {
-            return this.m_client.GetKeyboardLock(this.m_requestHeader, null);
+            return this.Client.GetKeyboardLock(this.m_requestHeader, null);
         }
 
         /// <summary>

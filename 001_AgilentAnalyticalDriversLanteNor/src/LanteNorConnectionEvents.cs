@@ -1,7 +1,5 @@
 namespace Agilent.Analytical.Drivers.LanteNor
 {
-    using Agilent.Analytical.Drivers.LanteNor.Internal.Val;
-    using Agilent.Analytical.Drivers.LanteNor.Internal.Usr;
     using System;
     
     

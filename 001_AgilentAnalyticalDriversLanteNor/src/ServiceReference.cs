@@ -4,10 +4,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PassThroughCommandRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PassThroughCommandRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PassThroughCommandRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.PassThroughCommandRequestArgs PassThroughCommandRequest1;
         
         public PassThroughCommandRequest() {
@@ -24,7 +24,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PassThroughCommandResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PassThroughCommandResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PassThroughCommandResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.PassThroughCommandResponseArgs PassThroughCommandResponse1;
         
         public PassThroughCommandResponse() {
@@ -40,10 +40,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PauseCurrentSequenceRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PauseCurrentSequenceRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PauseCurrentSequenceRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.PauseCurrentSequenceRequestArgs PauseCurrentSequenceRequest1;
         
         public PauseCurrentSequenceRequest() {
@@ -60,7 +60,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PauseCurrentSequenceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PauseCurrentSequenceResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PauseCurrentSequenceResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object PauseCurrentSequenceResponse1;
         
         public PauseCurrentSequenceResponse() {
@@ -76,10 +76,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PlayKeystrokesRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PlayKeystrokesRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PlayKeystrokesRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.PlayKeystrokesRequestArgs PlayKeystrokesRequest1;
         
         public PlayKeystrokesRequest() {
@@ -96,7 +96,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class PlayKeystrokesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="PlayKeystrokesResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PlayKeystrokesResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object PlayKeystrokesResponse1;
         
         public PlayKeystrokesResponse() {
@@ -112,10 +112,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ReadBarcodeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReadBarcodeRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReadBarcodeRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ReadBarcodeRequestArgs ReadBarcodeRequest1;
         
         public ReadBarcodeRequest() {
@@ -132,7 +132,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ReadBarcodeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReadBarcodeResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReadBarcodeResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ReadBarcodeResponseArgs ReadBarcodeResponse1;
         
         public ReadBarcodeResponse() {
@@ -148,10 +148,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class Reboot {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.RebootRequestArgs RebootRequest;
         
         public Reboot() {
@@ -168,10 +168,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ReleaseLicenseRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReleaseLicenseRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReleaseLicenseRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ReleaseLicenseRequest1;
         
         public ReleaseLicenseRequest() {
@@ -188,7 +188,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ReleaseLicenseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReleaseLicenseResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReleaseLicenseResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ReleaseLicenseResponse1;
         
         public ReleaseLicenseResponse() {
@@ -204,10 +204,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RemoveSequenceElementsRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveSequenceElementsRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveSequenceElementsRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.RemoveSequenceElementsRequestArgs RemoveSequenceElementsRequest1;
         
         public RemoveSequenceElementsRequest() {
@@ -224,7 +224,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RemoveSequenceElementsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveSequenceElementsResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveSequenceElementsResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.RemoveSequenceElementsResponseArgs RemoveSequenceElementsResponse1;
         
         public RemoveSequenceElementsResponse() {
@@ -240,10 +240,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RenewLicenseRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RenewLicenseRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RenewLicenseRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public uint RenewLicenseRequest1;
         
         public RenewLicenseRequest() {
@@ -260,7 +260,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RenewLicenseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RenewLicenseResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RenewLicenseResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object RenewLicenseResponse1;
         
         public RenewLicenseResponse() {
@@ -276,10 +276,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RequestLicenseRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.LicenseRequestArgs LicenseRequest;
         
         public RequestLicenseRequest() {
@@ -296,7 +296,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RequestLicenseResponse1 {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.RequestLicenseResponse RequestLicenseResponse;
         
         public RequestLicenseResponse1() {
@@ -312,10 +312,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetCounterThresholdRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterThresholdRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterThresholdRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.CounterSelector ResetCounterThresholdRequest1;
         
         public ResetCounterThresholdRequest() {
@@ -332,7 +332,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetCounterThresholdResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterThresholdResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterThresholdResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetCounterThresholdResponse1;
         
         public ResetCounterThresholdResponse() {
@@ -348,10 +348,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetCounterValueRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterValueRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterValueRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.CounterSelector ResetCounterValueRequest1;
         
         public ResetCounterValueRequest() {
@@ -368,7 +368,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetCounterValueResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterValueResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetCounterValueResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetCounterValueResponse1;
         
         public ResetCounterValueResponse() {
@@ -384,10 +384,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetPersistentDomainRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetPersistentDomainRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetPersistentDomainRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetPersistentDomainRequest1;
         
         public ResetPersistentDomainRequest() {
@@ -404,7 +404,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetPersistentDomainResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetPersistentDomainResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetPersistentDomainResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetPersistentDomainResponse1;
         
         public ResetPersistentDomainResponse() {
@@ -420,10 +420,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetSampleCatalogRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetSampleCatalogRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetSampleCatalogRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetSampleCatalogRequest1;
         
         public ResetSampleCatalogRequest() {
@@ -440,7 +440,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetSampleCatalogResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetSampleCatalogResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetSampleCatalogResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetSampleCatalogResponse1;
         
         public ResetSampleCatalogResponse() {
@@ -456,10 +456,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetUserConfigurationRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetUserConfigurationRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetUserConfigurationRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetUserConfigurationRequest1;
         
         public ResetUserConfigurationRequest() {
@@ -476,7 +476,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResetUserConfigurationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetUserConfigurationResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResetUserConfigurationResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResetUserConfigurationResponse1;
         
         public ResetUserConfigurationResponse() {
@@ -492,10 +492,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResumeCurrentSequenceRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResumeCurrentSequenceRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResumeCurrentSequenceRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResumeCurrentSequenceRequest1;
         
         public ResumeCurrentSequenceRequest() {
@@ -512,7 +512,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ResumeCurrentSequenceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResumeCurrentSequenceResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResumeCurrentSequenceResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object ResumeCurrentSequenceResponse1;
         
         public ResumeCurrentSequenceResponse() {
@@ -528,10 +528,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SaveMethodRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveMethodRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveMethodRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector SaveMethodRequest1;
         
         public SaveMethodRequest() {
@@ -548,7 +548,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SaveMethodResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveMethodResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveMethodResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SaveMethodResponseArgs SaveMethodResponse1;
         
         public SaveMethodResponse() {
@@ -564,10 +564,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SaveSequenceRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveSequenceRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveSequenceRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.StorageObjectSelector SaveSequenceRequest1;
         
         public SaveSequenceRequest() {
@@ -584,7 +584,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SaveSequenceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveSequenceResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveSequenceResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SaveSequenceResponseArgs SaveSequenceResponse1;
         
         public SaveSequenceResponse() {
@@ -600,10 +600,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SetClockDateTimeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetClockDateTimeRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetClockDateTimeRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.ClockDateTime SetClockDateTimeRequest1;
         
         public SetClockDateTimeRequest() {
@@ -620,7 +620,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SetClockDateTimeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetClockDateTimeResponse", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetClockDateTimeResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public object SetClockDateTimeResponse1;
         
         public SetClockDateTimeResponse() {
@@ -636,10 +636,10 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class SetCounterThresholdRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
         public string RequestHeader;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetCounterThresholdRequest", Namespace="http://www.instrument-schemas.example/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetCounterThresholdRequest", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1", Order=0)]
         public Agilent.Analytical.Drivers.LanteNor.SetCounterThresholdRequestArgs SetCounterThresholdRequest1;
         
         public SetCounterThresholdRequest() {
