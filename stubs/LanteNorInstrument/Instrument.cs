@@ -93,7 +93,7 @@ namespace LanteNorInstrument
             // License and ownership
             On("RequestLicense", (h, b) => RequestLicense((LicenseRequestArgs)b));
             On("ReleaseLicense", (h, b) => { ReleaseLicense(h); return null; });
-            On("RenewLicense", (h, b) => { Valid(h).Expires = Now.AddSeconds((uint)b); return null; });
+            On("RenewLicense", (h, b) => { Valid(h).Expires = DateTime.UtcNow.AddSeconds((uint)b); return null; });
             On("ConfirmLicense", (h, b) => new Owner { Name = Valid(h).Name });
             // Identity and status
             On("Echo", (h, b) => b);
@@ -216,7 +216,7 @@ namespace LanteNorInstrument
 
         private void Expire()
         {
-            foreach (var expired in m_licenses.Where(l => l.Value.Expires < Now).Select(l => l.Key).ToList())
+            foreach (var expired in m_licenses.Where(l => l.Value.Expires < DateTime.UtcNow).Select(l => l.Key).ToList())
             {
                 ReleaseLicense(expired);
             }
@@ -230,8 +230,9 @@ namespace LanteNorInstrument
                 return new RequestLicenseResponse { LicenseKey = string.Empty, OwnerName = m_licenses[m_ownerKey].Name };
             }
             string key = Guid.NewGuid().ToString("N");
-            // A USER license of duration 0 lasts until it is released.
-            DateTime expires = request.Duration == 0 ? DateTime.MaxValue : Now.AddSeconds(request.Duration);
+            // Licenses run on real time, not on the settable instrument clock; a USER license of
+            // duration 0 lasts until it is released.
+            DateTime expires = request.Duration == 0 ? DateTime.MaxValue : DateTime.UtcNow.AddSeconds(request.Duration);
             m_licenses[key] = new License { Name = request.RequestorName, Level = request.PrivilegeLevel, Expires = expires };
             if (request.PrivilegeLevel == PrivilegeLevel.OWNER)
             {
