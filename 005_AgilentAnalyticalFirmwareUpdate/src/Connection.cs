@@ -15,6 +15,7 @@ namespace Agilent.Analytical.FirmwareUpdate
       private TcpClient m_client;
       private StreamReader m_reader;
       private StreamWriter m_writer;
+      private string m_lastError;
 
       public Connection(string address, int port)
       {
@@ -71,6 +72,33 @@ namespace Agilent.Analytical.FirmwareUpdate
       public string Receive()
       {
          return m_reader.ReadLine();
+      }
+
+      /// <summary>
+      /// Sends one request line and reads the instrument's answer: the text after "OK", or null
+      /// when it answered "ERR ..." (LastError then holds the rest of that line)
+      /// </summary>
+      public string Request(string line)
+      {
+         Send(line);
+         string reply = Receive();
+         if (reply == null)
+            throw new IOException("Link closed by " + m_address + ":" + m_port);
+         if (reply == "OK" || reply.StartsWith("OK "))
+         {
+            m_lastError = null;
+            return reply.Length > 3 ? reply.Substring(3) : string.Empty;
+         }
+         m_lastError = reply.StartsWith("ERR ") ? reply.Substring(4) : reply;
+         return null;
+      }
+
+      /// <summary>
+      /// The instrument's error of the last request, e.g. "NODEVICE"; null after an "OK"
+      /// </summary>
+      public string LastError
+      {
+         get { return m_lastError; }
       }
 
       public void Close()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -366,6 +367,129 @@ namespace Agilent.Analytical.FirmwareUpdate
          {
          }
          return count;
+      }
+
+      /// <summary>
+      /// Sends the S-records of a firmware file to one component of the connected instrument and
+      /// has it written there, reporting each stage by StatusChanged and ProgressChanged and the
+      /// end by UpdateCompleted. The instrument checks the record count and the checksum (the sum
+      /// of the record checksums computed here from each record's content) before it erases and
+      /// writes; afterwards it reports the component's new version.
+      /// </summary>
+      /// <param name="component">The instrument's name of the component, e.g. "app" or "tray"</param>
+      /// <param name="startStatus">Status text that starts this component's update</param>
+      /// <param name="noDeviceStatus">Status text when the instrument has no such component</param>
+      protected bool UpdateComponent(string component, string fwUpdateFile, string startStatus, string noDeviceStatus)
+      {
+         string failure;
+         OnStatusChanged(new StatusEventArgs(startStatus));
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.UpdateStarted));
+         try
+         {
+            if (m_connection == null || !m_connection.IsOpen)
+               failure = Resource.NotConnectedToInstrument;
+            else if (m_connection.Request("GET version." + component) == null)
+               failure = noDeviceStatus;
+            else if (string.IsNullOrEmpty(fwUpdateFile) || !File.Exists(fwUpdateFile))
+               failure = Resource.FirmwareFileNotFound;
+            else
+               failure = SendSRecords(component, fwUpdateFile);
+         }
+         catch (Exception)
+         {
+            failure = Resource.LostConnectionToInstrument;
+         }
+
+         if (failure != null)
+         {
+            OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.UpdateFailed));
+            OnStatusChanged(new StatusEventArgs(string.Format(Resource.FirmwareUpdateFailedReason, failure)));
+            OnUpdateCompleted(new UpdateCompletedEventArgs(false));
+            return false;
+         }
+         OnVersionChanged();
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.UpdateCompleted));
+         OnStatusChanged(new StatusEventArgs(Resource.FirmwareUpdateCompleted));
+         OnUpdateCompleted(new UpdateCompletedEventArgs(true));
+         return true;
+      }
+
+      /// <summary>
+      /// The stages of UpdateComponent once the component is known; returns null or the failure
+      /// </summary>
+      private string SendSRecords(string component, string fwUpdateFile)
+      {
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.TagRequested));
+         OnStatusChanged(new StatusEventArgs(Resource.LoadingFirmwareFile));
+         int count = getNumSRecords(fwUpdateFile);
+         if (count == 0)
+            return Resource.ErrorNoFirmwareBinaryDetected;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.SizeRequested));
+         if (m_connection.Request("BEGIN " + component + " " + count) == null)
+            return Resource.ErrorInitializingFirmwareDownloadBuffer;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.ReadyForFirmware));
+
+         int sent = 0;
+         int checksum = 0;
+         foreach (string text in File.ReadAllLines(fwUpdateFile))
+         {
+            string line = text.Trim();
+            if (line.Length == 0 || line[0] != 'S')
+               continue;
+            byte[] record = SRecordBytes(line);
+            if (record != null)
+            {
+               int sum = 0;
+               for (int i = 0; i < record.Length - 1; i++)
+                  sum += record[i];
+               checksum = (checksum + (~sum & 0xFF)) & 0xFFFF;
+            }
+            if (m_connection.Request("REC " + line) == null)
+               return Resource.ErrorSendingSRecordToDownloadBuffer;
+            sent++;
+            if (sent % 100 == 0 || sent == count)
+            {
+               OnStatusChanged(new StatusEventArgs(string.Format(Resource.SRecordsDownloadedProgress, sent, count)));
+               OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.ReadyForFirmware + (FirmwareProgressPercentages.SRecordsArrived - FirmwareProgressPercentages.ReadyForFirmware) * sent / count));
+            }
+         }
+
+         if (m_connection.Request("COUNT " + count) == null)
+            return Resource.SRecordCountMismatch;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.FirmwareArrived));
+         OnStatusChanged(new StatusEventArgs(Resource.ValidatingChecksum));
+         if (m_connection.Request("CHECKSUM " + checksum.ToString("X4")) == null)
+            return Resource.BadChecksum;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.ChecksumReturned));
+         OnStatusChanged(new StatusEventArgs(Resource.ClearingMemorySpace));
+         if (m_connection.Request("ERASE") == null)
+            return Resource.ErrorCopyingToFlash;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.ErasingBlocks));
+         OnStatusChanged(new StatusEventArgs(Resource.WritingFirmware));
+         if (m_connection.Request("WRITE") == null)
+            return Resource.ErrorCopyingToFlash;
+         OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.WritingFirmware));
+         OnStatusChanged(new StatusEventArgs(Resource.VerifyFirmwareVersion));
+         if (m_connection.Request("GET version." + component) == null)
+            return Resource.CheckingFirmwareVersion;
+         return null;
+      }
+
+      /// <summary>
+      /// The bytes of an S-record after its type (count, address, data, checksum), or null when the
+      /// line is no well-formed record
+      /// </summary>
+      private static byte[] SRecordBytes(string line)
+      {
+         if (line.Length < 4 || line.Length % 2 != 0)
+            return null;
+         byte[] bytes = new byte[(line.Length - 2) / 2];
+         for (int i = 0; i < bytes.Length; i++)
+         {
+            if (!byte.TryParse(line.Substring(2 + 2 * i, 2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out bytes[i]))
+               return null;
+         }
+         return bytes[0] == bytes.Length - 1 ? bytes : null;
       }
 
       /// <summary>

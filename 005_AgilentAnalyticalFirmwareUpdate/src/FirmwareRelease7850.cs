@@ -1,5 +1,4 @@
 using Agilent.Analytical.FirmwareUpdate;
-using Agilent.Analytical.GC7890.FirmwareRelease;
 
 namespace Agilent.Analytical.FirmwareUpdate
 {

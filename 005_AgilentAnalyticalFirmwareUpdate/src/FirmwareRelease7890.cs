@@ -1,6 +1,4 @@
 using Agilent.Analytical.FirmwareUpdate;
-using Agilent.Analytical.GC7890.FirmwareRelease;
-using Agilent.Analytical.GC7890.Utility;
 
 namespace Agilent.Analytical.FirmwareUpdate
 {

@@ -618,6 +618,12 @@ namespace Agilent.Analytical.FirmwareUpdate {
             }
         }
         
+        internal static string FirmwareUpdateFailedReason {
+            get {
+                return ResourceManager.GetString("FirmwareUpdateFailedReason", resourceCulture);
+            }
+        }
+        
         internal static string FRITConstants {
             get {
                 return ResourceManager.GetString("FRITConstants", resourceCulture);

@@ -200,10 +200,12 @@ namespace Agilent.Analytical.FirmwareUpdate
 
         private void btn_FirmwareFile_Click(object sender, EventArgs e)
         {
-            fd_firmwareFile.ShowDialog();
-            // m_firmwareFile gets only the file name and extension, while the label shows the full
-            // path.
-            m_firmwareFile = fd_firmwareFile.SafeFileName;
+            if (fd_firmwareFile.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            // The release gets the full path the label shows.
+            m_firmwareFile = fd_firmwareFile.FileName;
             lb_firmwareFile.Text = fd_firmwareFile.FileName;
         }
 
@@ -335,5 +337,41 @@ namespace Agilent.Analytical.FirmwareUpdate
         /// Null while disconnected or after a failed connect.
         /// </summary>
         FirmwareRelease78xxGC m_firmwareRelease;
+    }
+
+    /// <summary>
+    /// Holds one grid row: the component name, its installed version, and the version in the
+    /// firmware file.
+    /// </summary>
+    class FirmwareUpdateSet78xx
+    {
+        public FirmwareUpdateSet78xx(string component, string prevVersion, string newVersion)
+        {
+            m_component = component;
+            m_prevVersion = prevVersion;
+            m_newVersion = newVersion;
+        }
+
+        public string FirmwareComponent
+        {
+            get { return m_component; }
+            set { m_component = value; }
+        }
+
+        public string PreviousVersion
+        {
+            get { return m_prevVersion; }
+            set { m_prevVersion = value; }
+        }
+
+        public string NewVersion
+        {
+            get { return m_newVersion; }
+            set { m_newVersion = value; }
+        }
+
+        private string m_component = String.Empty;
+        private string m_prevVersion = String.Empty;
+        private string m_newVersion = String.Empty;
     }
 }

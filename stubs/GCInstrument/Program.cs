@@ -1,0 +1,31 @@
+// Stand-in for a lab instrument's firmware service: the console program around GCInstrumentServer.
+using System;
+
+namespace GCInstrument
+{
+   public static class Program
+   {
+      /// <summary>
+      /// GCInstrument model port [key=value ...], e.g. "GCInstrument 7890 9101 version.tray="
+      /// </summary>
+      public static int Main(string[] args)
+      {
+         int port;
+         if (args.Length < 2 || !int.TryParse(args[1], out port))
+         {
+            Console.Error.WriteLine("usage: GCInstrument <model> <port> [key=value ...]");
+            return 1;
+         }
+         string[] settings = new string[args.Length - 2];
+         Array.Copy(args, 2, settings, 0, settings.Length);
+         using (GCInstrumentServer server = new GCInstrumentServer(args[0], settings))
+         {
+            server.Start(port);
+            Console.WriteLine("{0} {1} listening on 127.0.0.1:{2}", server.Get("model"), server.Get("serial"), server.Port);
+            Console.Out.Flush();
+            server.WaitUntilStopped();
+         }
+         return 0;
+      }
+   }
+}
