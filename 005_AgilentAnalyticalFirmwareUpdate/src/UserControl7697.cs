@@ -248,7 +248,11 @@ namespace Agilent.Analytical.FirmwareUpdate
 
         private void btn_FirmwareFile_Click(object sender, EventArgs e)
         {
-            fd_firmwareFile.ShowDialog();
+            // Cancel keeps the package and file chosen before.
+            if (fd_firmwareFile.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             m_firmwareFilePath = fd_firmwareFile.FileName;
             lb_firmwareFile.Text = fd_firmwareFile.FileName;

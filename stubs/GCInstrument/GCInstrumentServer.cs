@@ -33,7 +33,10 @@
 // oven configuration, settable to one of oven.settings), oven.settings (';'-separated list).
 // Components of the 78xx GCs (7890, 7820, 7850, 7810, 7696, 5975): app als barcode boot fpga
 // frontinj backinj mmon tray unicode. Of the 68xx GCs (6820, 6850, 6852, 6890): app als frontinj
-// backinj tray barcode. Other models start with model and serial only; every key can be given
+// backinj tray barcode. Of the 7697 headspace sampler: app4556 app4557 app4558 barcode boot fpga
+// mmon tray unicode, each also with checksum.<component>, which WRITE sets to the CRC-16 (CCITT
+// polynomial 0x1021, MSB first, from 0) of the data bytes of the S1-S3 records written, and
+// version.app, the application it runs. Other models start with model and serial only; every key can be given
 // or removed on start ("key=value", "key=" removes it).
 //
 // Extending it: add a command to Handle() with the same answer form; keep binary payloads as hex
@@ -60,6 +63,7 @@ namespace GCInstrument
       private static readonly string[] s_68xxModels = { "6820", "6850", "6852", "6890" };
       private static readonly string[] s_68xxComponents = { "app", "als", "frontinj", "backinj", "tray", "barcode" };
       private static readonly string[] s_68xxModules = { "ALS", "ALS injector", "ALS injector", "ALS tray", "Barcode reader" };
+      private static readonly string[] s_7697Components = { "app4556", "app4557", "app4558", "barcode", "boot", "fpga", "mmon", "tray", "unicode" };
       private static readonly string[] s_ovenSettings = { "Standard oven 120 V", "Standard oven 220/230 V", "Standard oven 240 V", "Fast oven 220/230 V", "Fast oven 240 V" };
       private static readonly string[] s_settable = { "oven" };
 
@@ -98,6 +102,15 @@ namespace GCInstrument
             }
             m_values["oven.settings"] = string.Join(";", s_ovenSettings);
             m_values["oven"] = s_ovenSettings[1];
+         }
+         if (model == "7697")
+         {
+            m_values["version.app"] = "A.01.00";
+            foreach (string component in s_7697Components)
+            {
+               m_values["version." + component] = "A.01.00";
+               m_values["checksum." + component] = "0000";
+            }
          }
          foreach (string setting in settings)
          {
@@ -285,11 +298,34 @@ namespace GCInstrument
                }
                m_images[download.Component] = download.Records;
                m_values["version." + download.Component] = version;
+               if (m_values.ContainsKey("checksum." + download.Component))
+                  m_values["checksum." + download.Component] = Crc(download.Records);
                download.Reset(null, 0);
                return "OK " + version;
             default:
                return "ERR UNKNOWN " + command;
          }
+      }
+
+      /// <summary>
+      /// CRC-16 (CCITT polynomial 0x1021, MSB first, from 0) of the data bytes of the S1-S3 records
+      /// </summary>
+      private static string Crc(List<byte[]> records)
+      {
+         int crc = 0;
+         foreach (byte[] r in records)
+         {
+            if (r[0] < 1 || r[0] > 3)
+               continue;
+            // type, count, 1 + type address bytes, data, checksum
+            for (int i = 3 + r[0]; i < r.Length - 1; i++)
+            {
+               crc ^= r[i] << 8;
+               for (int bit = 0; bit < 8; bit++)
+                  crc = (crc & 0x8000) != 0 ? ((crc << 1) ^ 0x1021) & 0xFFFF : (crc << 1) & 0xFFFF;
+            }
+         }
+         return crc.ToString("X4");
       }
 
       /// <summary>
