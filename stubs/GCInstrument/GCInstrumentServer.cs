@@ -33,11 +33,12 @@
 // oven configuration, settable to one of oven.settings), oven.settings (';'-separated list).
 // Components of the 78xx GCs (7890, 7820, 7850, 7810, 7696, 5975): app als barcode boot fpga
 // frontinj backinj mmon tray unicode. Of the 68xx GCs (6820, 6850, 6852, 6890): app als frontinj
-// backinj tray barcode. Of the 7697 headspace sampler: app4556 app4557 app4558 barcode boot fpga
-// mmon tray unicode, each also with checksum.<component>, which WRITE sets to the CRC-16 (CCITT
-// polynomial 0x1021, MSB first, from 0) of the data bytes of the S1-S3 records written, and
-// version.app, the application it runs. Other models start with model and serial only; every key can be given
+// backinj tray barcode. Other models start with model and serial only; every key can be given
 // or removed on start ("key=value", "key=" removes it).
+// Components of the 7697 headspace sampler: app4556 app4557 app4558 barcode boot fpga mmon tray
+// unicode, each also with checksum.<component>, which WRITE sets to the CRC-16 (CCITT polynomial
+// 0x1021, MSB first, from 0) of the data bytes of the S1-S3 records written; and version.app, the
+// application it runs.
 //
 // Extending it: add a command to Handle() with the same answer form; keep binary payloads as hex
 // on one line (e.g. "DATA <hex>" for a binary image, "SET <block> <hex>" for an opaque block),
