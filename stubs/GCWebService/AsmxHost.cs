@@ -95,7 +95,10 @@ namespace GCWebService
                     headers.Add(name);
                     headers.Add(request.Headers[name]);
                 }
+                // The root address (the client's default Url has no page) is the service too.
                 string path = request.Url.AbsolutePath.TrimStart('/');
+                if (path.Length == 0)
+                    path = ServicePage;
                 BridgeResponse answer = m_bridge.Process(request.HttpMethod, path, request.Url.Query.TrimStart('?'),
                     headers.ToArray(), body.ToArray(), ((IPEndPoint)request.RemoteEndPoint).Address.ToString());
 
