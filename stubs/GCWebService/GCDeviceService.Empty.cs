@@ -51,11 +51,6 @@ namespace GCWebService
             return new AnalogOutChannel[0];
         }
 
-        public GetCPFLabelResponse GetCPFLabel(GetCPFLabelRequest GetCPFLabelRequest)
-        {
-            return null;
-        }
-
         public GetEMFResponse GetEMF(_EMF_ID_Type EMF_ID)
         {
             return null;
@@ -207,11 +202,6 @@ namespace GCWebService
         }
 
         public object SetColumnInfo(ColumnBarcodeData SetColumnInfoRequest)
-        {
-            return null;
-        }
-
-        public object SetCPFLabel(SetCPFLabelRequest SetCPFLabelRequest)
         {
             return null;
         }
@@ -421,21 +411,6 @@ namespace GCWebService
             return null;
         }
 
-        public GetMfgLabelResponse GetMfgLabel(GetMfgLabelRequest GetMfgLabelRequest)
-        {
-            return null;
-        }
-
-        public object SetMfgLabel(SetMfgLabelRequest SetMfgLabelRequest)
-        {
-            return null;
-        }
-
-        public CpfLabel[] GetLabels(object GetLabelRequest)
-        {
-            return new CpfLabel[0];
-        }
-
         public ManufacturingResponseArgs GetManufacturingDate(object GetManufacturingDateRequest)
         {
             return null;
@@ -469,31 +444,6 @@ namespace GCWebService
         public ColCompInfoEntryColCompEntry[] GetColCompInfo(object GetColCompRequest)
         {
             return new ColCompInfoEntryColCompEntry[0];
-        }
-
-        public CounterInfo[] GetCounterConfiguration(object GetCounterConfigurationRequest)
-        {
-            return new CounterInfo[0];
-        }
-
-        public object SetCounterConfiguration(CounterInfo[] SetCounterConfigurationRequest)
-        {
-            return null;
-        }
-
-        public CounterStatus[] GetCounterStatus(object GetCounterStatusRequest)
-        {
-            return new CounterStatus[0];
-        }
-
-        public object SetCounterStatus(CounterEnable[] SetCounterStatusRequest)
-        {
-            return null;
-        }
-
-        public object ResetCounter(ResetCounterRequestCounter[] ResetCounterRequest)
-        {
-            return null;
         }
 
         public DataSample[] GetServiceState(object GetServiceStateRequest)

@@ -2,6 +2,7 @@
 // The operations that the stand-in instrument (GCInstrument) keeps state for are here; the rest
 // answer with empty results (GCDeviceService.Empty.cs).
 using System;
+using System.Collections.Generic;
 using System.Web.Services;
 using Agilent.Analytical.WS7890.ServerInterface;
 
@@ -128,6 +129,86 @@ namespace GCWebService
         {
             Instrument.CheckOwner(Context);
             Instrument.Schedule = InstrumentSchedule;
+            return null;
+        }
+
+        #endregion
+
+        #region Labels
+
+        public object SetCPFLabel(SetCPFLabelRequest SetCPFLabelRequest)
+        {
+            Instrument.CheckOwner(Context);
+            lock (Instrument.CpfLabels)
+                Instrument.CpfLabels[SetCPFLabelRequest.Name] = SetCPFLabelRequest.Text;
+            return null;
+        }
+
+        public GetCPFLabelResponse GetCPFLabel(GetCPFLabelRequest GetCPFLabelRequest)
+        {
+            string text;
+            lock (Instrument.CpfLabels)
+                Instrument.CpfLabels.TryGetValue(GetCPFLabelRequest.Name, out text);
+            return new GetCPFLabelResponse { Name = GetCPFLabelRequest.Name, Text = text };
+        }
+
+        public CpfLabel[] GetLabels(object GetLabelRequest)
+        {
+            List<CpfLabel> labels = new List<CpfLabel>();
+            lock (Instrument.CpfLabels)
+                foreach (KeyValuePair<string, string> label in Instrument.CpfLabels)
+                    labels.Add(new CpfLabel { Name = label.Key, Text = label.Value });
+            return labels.ToArray();
+        }
+
+        public object SetMfgLabel(SetMfgLabelRequest SetMfgLabelRequest)
+        {
+            Instrument.CheckOwner(Context);
+            lock (Instrument.MfgLabels)
+                Instrument.MfgLabels[SetMfgLabelRequest.Name] = SetMfgLabelRequest.Text;
+            return null;
+        }
+
+        public GetMfgLabelResponse GetMfgLabel(GetMfgLabelRequest GetMfgLabelRequest)
+        {
+            string text;
+            lock (Instrument.MfgLabels)
+                Instrument.MfgLabels.TryGetValue(GetMfgLabelRequest.Name, out text);
+            return new GetMfgLabelResponse { Name = GetMfgLabelRequest.Name, Text = text };
+        }
+
+        #endregion
+
+        #region EMF counters
+
+        public CounterInfo[] GetCounterConfiguration(object GetCounterConfigurationRequest)
+        {
+            return Instrument.CounterConfiguration;
+        }
+
+        public object SetCounterConfiguration(CounterInfo[] SetCounterConfigurationRequest)
+        {
+            Instrument.CheckOwner(Context);
+            Instrument.CounterConfiguration = SetCounterConfigurationRequest;
+            return null;
+        }
+
+        public CounterStatus[] GetCounterStatus(object GetCounterStatusRequest)
+        {
+            return Instrument.Counters();
+        }
+
+        public object SetCounterStatus(CounterEnable[] SetCounterStatusRequest)
+        {
+            Instrument.CheckOwner(Context);
+            Instrument.EnableCounters(SetCounterStatusRequest);
+            return null;
+        }
+
+        public object ResetCounter(ResetCounterRequestCounter[] ResetCounterRequest)
+        {
+            Instrument.CheckOwner(Context);
+            Instrument.ResetCounters(ResetCounterRequest);
             return null;
         }
 

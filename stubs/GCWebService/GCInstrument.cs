@@ -1,6 +1,6 @@
 // Stands in for the GC instrument behind the web service: keeps in memory what callers give it
 // (connection contexts, owner and licence lease, clock, user configuration, method, instrument
-// schedule) and sends OnStatus notifications to subscribers through the client's GCEvent proxy.
+// schedule, labels, EMF counters) and sends OnStatus notifications to subscribers through the client's GCEvent proxy.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,6 +30,10 @@ namespace GCWebService
         private VariableConfiguration m_userConfiguration;
         private Method m_method;
         private InstrumentScheduleEntryType[] m_schedule = new InstrumentScheduleEntryType[0];
+        private readonly Dictionary<string, string> m_cpfLabels = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> m_mfgLabels = new Dictionary<string, string>();
+        private CounterInfo[] m_counterConfiguration = new CounterInfo[0];
+        private readonly List<CounterStatus> m_counters = new List<CounterStatus>();
         private RunStateEnum m_runState = RunStateEnum.StoppedState;
         private uint m_runs;
         private Timer m_notifier;
@@ -177,6 +181,68 @@ namespace GCWebService
 
         #endregion
 
+        #region Labels
+
+        public Dictionary<string, string> CpfLabels
+        {
+            get { return m_cpfLabels; }
+        }
+
+        public Dictionary<string, string> MfgLabels
+        {
+            get { return m_mfgLabels; }
+        }
+
+        #endregion
+
+        #region EMF counters
+
+        /// <summary>A new configuration starts a counter at 0 for each configured ID, enabled.</summary>
+        public CounterInfo[] CounterConfiguration
+        {
+            get { return m_counterConfiguration; }
+            set
+            {
+                lock (m_lock)
+                {
+                    m_counterConfiguration = value ?? new CounterInfo[0];
+                    m_counters.Clear();
+                    foreach (CounterInfo counter in m_counterConfiguration)
+                        m_counters.Add(new CounterStatus { ID = counter.ID, Enabled = true });
+                }
+            }
+        }
+
+        public CounterStatus[] Counters()
+        {
+            lock (m_lock)
+                return m_counters.ConvertAll(c => new CounterStatus { ID = c.ID, Enabled = c.Enabled, Value = c.Value }).ToArray();
+        }
+
+        private CounterStatus Counter(uint id)
+        {
+            CounterStatus counter = m_counters.Find(c => c.ID == id);
+            if (counter == null)
+                throw Fault("No counter " + id + " is configured.");
+            return counter;
+        }
+
+        public void EnableCounters(CounterEnable[] counters)
+        {
+            lock (m_lock)
+                foreach (CounterEnable counter in counters ?? new CounterEnable[0])
+                    Counter(counter.ID).Enabled = counter.Enabled;
+        }
+
+        public void ResetCounters(ResetCounterRequestCounter[] counters)
+        {
+            lock (m_lock)
+                foreach (ResetCounterRequestCounter counter in counters ?? new ResetCounterRequestCounter[0])
+                    Counter(counter.ID).Value = 0;
+        }
+
+        #endregion
+
         #region Status and notifications
 
         public void StartRun()
@@ -185,6 +251,10 @@ namespace GCWebService
             {
                 m_runState = RunStateEnum.RunningState;
                 m_runs++;
+                // The enabled counters count the runs.
+                foreach (CounterStatus counter in m_counters)
+                    if (counter.Enabled)
+                        counter.Value++;
             }
         }
 
@@ -204,6 +274,7 @@ namespace GCWebService
                     RunState = m_runState,
                     CumulativeRuns = m_runs,
                     CumulativeUptime = (uint)(DateTime.UtcNow - m_started).TotalSeconds,
+                    Counter = Counters(),
                 };
             }
         }
