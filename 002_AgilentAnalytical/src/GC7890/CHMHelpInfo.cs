@@ -57,6 +57,10 @@ namespace Agilent.Analytical.GC7890
 
         //method editor pages
         public static readonly string MethodEditorOverview = "Acquisition.htm";
+        /// <summary>
+        /// Page for keys without a field here; declared after MethodEditorOverview so that it takes its value.
+        /// </summary>
+        public static readonly string DefaultTopic = MethodEditorOverview;
         public static readonly string MethodEditorInjector = "inj_injector.htm";
         public static readonly string MethodEditorTray = "inj_Tray.htm";
         public static readonly string MethodEditorValves = "Valve_Valves.htm";

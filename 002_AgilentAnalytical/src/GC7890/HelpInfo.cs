@@ -279,7 +279,7 @@ namespace Agilent.Analytical.GC7890
         {
             Analytical.OpenLab.GlobalHtml5HelpProvider globalHtml5HelpProvider = new Analytical.OpenLab.GlobalHtml5HelpProvider();
             // A registry root, when present, takes precedence over the hard-coded root directory.
-            if (string.IsNullOrEmpty(globalHtml5HelpProvider.RootPathRegistryValue))
+            if (string.IsNullOrEmpty(globalHtml5HelpProvider.TopLevelRootPath))
             {
                 globalHtml5HelpProvider.ExplicitRootPath = root;
             }
