@@ -601,13 +601,13 @@ namespace Agilent.Analytical.GC7890
 		/// </summary>
 		public static double GetTimeInRun(Status status)
 		{
-			// Outside Run and PostRun the elapsed time is zero.
-			if (status == null || (status.RunState != RunStateEnum.Run && status.RunState != RunStateEnum.PostRun))
+			// Outside the running and stopped (post-run) states the elapsed time is zero.
+			if (status == null || (status.RunState != RunStateEnum.RunningState && status.RunState != RunStateEnum.StoppedState))
 				return 0.0;
 
 			double startTime = status.StartTime.TotalMinutes;
 			double dataTime = status.DataTime.TotalMinutes;
-			if (status.RunState == RunStateEnum.PostRun)
+			if (status.RunState == RunStateEnum.StoppedState)
 				return dataTime - startTime;
 
 			double stopTime = status.StopTime.TotalMinutes;
@@ -618,12 +618,12 @@ namespace Agilent.Analytical.GC7890
 
 		public static bool IsFlowControl(ColumnFlowModeEnum mode)
 		{
-			return mode == ColumnFlowModeEnum.ConstantFlow || mode == ColumnFlowModeEnum.RampedFlow;
+			return mode == ColumnFlowModeEnum.CONSTANT_FLOW || mode == ColumnFlowModeEnum.RAMPED_FLOW;
 		}
 
 		public static bool IsRampedControl(ColumnFlowModeEnum mode)
 		{
-			return mode == ColumnFlowModeEnum.RampedFlow || mode == ColumnFlowModeEnum.RampedPressure;
+			return mode == ColumnFlowModeEnum.RAMPED_FLOW || mode == ColumnFlowModeEnum.RAMPED_PRESSURE;
 		}
 
 		#endregion ramp processing
@@ -1007,10 +1007,10 @@ namespace Agilent.Analytical.GC7890
 			}
 			else if (type == typeof(DetectorMethodSetpointsState))
 			{
-				if ((DetectorMethodSetpointsState)o1 == DetectorMethodSetpointsState.Unspecified)
-					o1 = DetectorMethodSetpointsState.Off;
-				if ((DetectorMethodSetpointsState)o2 == DetectorMethodSetpointsState.Unspecified)
-					o2 = DetectorMethodSetpointsState.Off;
+				if ((DetectorMethodSetpointsState)o1 == DetectorMethodSetpointsState.UNKNOWN)
+					o1 = DetectorMethodSetpointsState.OFF;
+				if ((DetectorMethodSetpointsState)o2 == DetectorMethodSetpointsState.UNKNOWN)
+					o2 = DetectorMethodSetpointsState.OFF;
 			}
 			return o1.Equals(o2);
 		}
@@ -1808,10 +1808,10 @@ namespace Agilent.Analytical.GC7890
 						else
 						{
 							// Any candidate starting "Agilent 9000", except the "Agilent 9000M"
-							// one, matches any name starting "Agilent 9000", so "Agilent 9000" and
-							// "Agilent 9000A" both satisfy MODEL_9000.
+							// one, matches any name starting "Agilent 9000" other than "Agilent
+							// 9000M", so "Agilent 9000" and "Agilent 9000A" both satisfy MODEL_9000.
 							if (
-								(match != "Agilent 9000M")
+								(match != "Agilent 9000M") && (modelName != "Agilent 9000M")
 								&&
 								(match.Substring(0, 12) == "Agilent 9000") &&
 								(modelName.Substring(0, 12) == "Agilent 9000")
@@ -2030,10 +2030,10 @@ namespace Agilent.Analytical.GC7890
 			if (info == null)
 				return 0.0;
 			double dF = info.FilmThickness;
-			// Reconciled calibration modes use the calculated diameter; all others use the nominal
-			// one.
-			double dIDorOD = ((info.CalibrationMode == CalibrationModeID.Calibration_Reconciled) ||
-				(info.CalibrationMode == CalibrationModeID.No_CalReconciled) ? info.CalculatedDiameter : info.NominalDiameter);
+			// Modes that calibrate the diameter use the calculated diameter; all others use the
+			// nominal one.
+			double dIDorOD = ((info.CalibrationMode == CalibrationModeID.LENGTH_AND_DIAMETER) ||
+				(info.CalibrationMode == CalibrationModeID.DIAMETER_ONLY) ? info.CalculatedDiameter : info.NominalDiameter);
 
 			return Column.Phase_Ratio(dIDorOD, dF);
 		}
@@ -2043,8 +2043,8 @@ namespace Agilent.Analytical.GC7890
 			if (info == null)
 				return 0.0;
 			double dF = info.FilmThickness;
-			double dIDorOD = ((info.CalibrationMode == CalibrationModeID.Calibration_Reconciled) ||
-				(info.CalibrationMode == CalibrationModeID.No_CalReconciled) ? info.CalculatedDiameter : info.NominalDiameter);
+			double dIDorOD = ((info.CalibrationMode == CalibrationModeID.LENGTH_AND_DIAMETER) ||
+				(info.CalibrationMode == CalibrationModeID.DIAMETER_ONLY) ? info.CalculatedDiameter : info.NominalDiameter);
 
 			if (dF == 0.0 || dIDorOD == 0.0)
 				return 0.0;

@@ -10,7 +10,7 @@ namespace Agilent.Analytical.JaldeZa
         /// diameter coated with a film of the given thickness, both in the same length unit.
         /// The gas channel has radius r - df inside the tube of radius r, so
         /// beta = (r - df)^2 / (r^2 - (r - df)^2) = (d - 2 df)^2 / (4 df (d - df)).
-        /// For example, 250 um with a 0.25 um film gives 249.25. Without a film, or with a film
+        /// For example, 250 um with a 0.25 um film gives about 249.25. Without a film, or with a film
         /// that fills the tube, 0 is returned.
         /// </summary>
         public static double Phase_Ratio(double diameter, double film)

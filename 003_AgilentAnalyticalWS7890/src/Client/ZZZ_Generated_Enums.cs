@@ -92,6 +92,10 @@ namespace Agilent.Analytical.WS7890.Client
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("100V")]
         Item100V,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("200V")]
+        Voltage_200,
     }
 
     /// <remarks/>
