@@ -58,7 +58,8 @@ namespace GCFirmwareUpdate.Tests
         public void HtmlHelpAsksTheRegistryHelpRootAndFallsBackToEnglish()
         {
             // The help root comes from the machine registry, kept here in a folder of the test's own.
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "gc7890reg" + Guid.NewGuid().ToString("N")));
+            string registry = Path.Combine(Path.GetTempPath(), "gc7890reg" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -101,6 +102,8 @@ namespace GCFirmwareUpdate.Tests
             {
                 Thread.CurrentThread.CurrentUICulture = saved;
                 server.Close();
+                if (Directory.Exists(registry))
+                    Directory.Delete(registry, true);
             }
         }
 
