@@ -562,13 +562,13 @@ namespace Agilent.Analytical.FirmwareUpdate
         /// <param name="e">Event arguments.</param>
         private void btn_FirmwareFile_Click(object sender, EventArgs e)
         {
-            // Prompt the user to select a firmware file.
-            fd_firmwareFile.ShowDialog();
-            // SafeFileName holds only the file name and extension, without the folder, and that is
-            // what BeginUpdate receives. The dialog result is ignored, so cancelling still
-            // overwrites the stored name.
-            m_firmwareFile = fd_firmwareFile.SafeFileName;
-            lb_FirmwareFileLive.Text = m_firmwareFile;
+            // Prompt the user to select a firmware file; cancelling keeps the stored name.
+            if (fd_firmwareFile.ShowDialog() == DialogResult.OK)
+            {
+                // BeginUpdate receives the full path, so a file outside the working folder is found.
+                m_firmwareFile = fd_firmwareFile.FileName;
+                lb_FirmwareFileLive.Text = m_firmwareFile;
+            }
         }
 
         /// <summary>
@@ -666,11 +666,11 @@ namespace Agilent.Analytical.FirmwareUpdate
                 restoreFile = System.IO.File.ReadAllBytes(ofd_firmwareData.FileName);
                 if (m_firmwareRelease.RestoreData(G1888BackupRestoreType.Data, restoreFile))
                 {
-                    lb_Status.Text = Resource.CalibrationRestoreSuccessful;
+                    lb_Status.Text = Resource.ConfigurationRestoreSuccessful;
                 }
                 else
                 {
-                    lb_Status.Text = Resource.CalibrationRestoreFailed;
+                    lb_Status.Text = Resource.ConfigurationRestoreFailed;
                 }
             }
             else
@@ -880,7 +880,7 @@ namespace Agilent.Analytical.FirmwareUpdate
         private void m_firmwareRelease_FlipSwitch(object Sender, G1888RecoveryModeFlipSwitchEventArgs e)
         {
             // Prompt the user to manually flip the switch
-            FlipHeadSpaceFWSwitch _flipSwitchForm = new FlipHeadSpaceFWSwitch();
+            FlipHeadSpaceFWSwitch _flipSwitchForm = new FlipHeadSpaceFWSwitch(e.ToProgram);
             // The modal dialog blocks this handler until the user closes it after flipping the
             // switch.
             _flipSwitchForm.ShowDialog();
@@ -1029,7 +1029,7 @@ namespace Agilent.Analytical.FirmwareUpdate
             // Default save file names keep whatever address was stored before.
             m_firmwareRelease = new FirmwareReleaseG1888(string.Empty, 0);
 
-            if (m_firmwareRelease.ConnectRS232())
+            if (m_firmwareRelease.ConnectRS232(cbb_ComPorts.Text, cbb_BaudRate.Text, cbb_Handshake.Text))
             {
                 btn_LoadConfiguration.Enabled = true;
                 btn_FirmwareFile.Enabled = true;
