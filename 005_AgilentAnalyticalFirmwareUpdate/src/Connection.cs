@@ -16,6 +16,7 @@ namespace Agilent.Analytical.FirmwareUpdate
       private StreamReader m_reader;
       private StreamWriter m_writer;
       private string m_lastError;
+      private Stream m_stream;
 
       public Connection(string address, int port)
       {
@@ -35,7 +36,7 @@ namespace Agilent.Analytical.FirmwareUpdate
 
       public bool IsOpen
       {
-         get { return m_client != null && m_client.Connected; }
+         get { return (m_client != null && m_client.Connected) || m_stream != null; }
       }
 
       /// <summary>
@@ -59,6 +60,19 @@ namespace Agilent.Analytical.FirmwareUpdate
          m_writer.NewLine = "\n";
          m_writer.AutoFlush = true;
          m_client = client;
+      }
+
+      /// <summary>
+      /// Opens the link over a stream already open to the instrument, e.g. a serial port
+      /// </summary>
+      public void Open(Stream stream)
+      {
+         Close();
+         m_reader = new StreamReader(stream, Encoding.ASCII);
+         m_writer = new StreamWriter(stream, Encoding.ASCII);
+         m_writer.NewLine = "\n";
+         m_writer.AutoFlush = true;
+         m_stream = stream;
       }
 
       public void Send(string line)
@@ -107,6 +121,11 @@ namespace Agilent.Analytical.FirmwareUpdate
          {
             m_client.Close();
             m_client = null;
+         }
+         if (m_stream != null)
+         {
+            m_stream.Close();
+            m_stream = null;
          }
       }
 

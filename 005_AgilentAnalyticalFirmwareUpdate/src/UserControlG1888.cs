@@ -524,14 +524,8 @@ namespace Agilent.Analytical.FirmwareUpdate
             {
                 if (cbb_connectionType.SelectedItem.ToString().Equals("IP"))
                 {
-                    if (connectTCP())
-                    {
-                        lb_Status.Text = Resource.Connected;
-                    }
-                    else
-                    {
-                        lb_Status.Text = Resource.UnableToConnect;
-                    }
+                    // connectTCP reports its own status: connected, or why it could not connect.
+                    connectTCP();
                 }
                 else if (cbb_connectionType.SelectedItem.ToString().Equals("RS232"))
                 {

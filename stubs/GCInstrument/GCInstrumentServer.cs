@@ -28,13 +28,22 @@
 //   WRITE                       OK <version> | ERR NOTREADY   (needs ERASE)
 //                               keeps the records as the component's image; the new version is
 //                               the text of the S0 header record, or the checksum when none
+//   REBOOT                      OK                 restarts: counts it in "boots", mode back to run
+//   RECOVERY                    OK           | ERR NODEVICE (no recovery mode)
+//                               a G1888 with its recovery switch at PROGRAM enters its boot
+//                               loader: mode becomes "recovery" until the next REBOOT
 //
 // Keys: model, serial, version.<component>, model.<component> (the module's model), oven (the
 // oven configuration, settable to one of oven.settings), oven.settings (';'-separated list).
 // Components of the 78xx GCs (7890, 7820, 7850, 7810, 7696, 5975): app als barcode boot fpga
 // frontinj backinj mmon tray unicode. Of the 68xx GCs (6820, 6850, 6852, 6890): app als frontinj
-// backinj tray barcode. Other models start with model and serial only; every key can be given
+// backinj tray barcode. Of the G1888 headspace sampler: app, plus mode ("run" or "recovery") and
+// the opaque blocks calibration and data (hex; GET gives them, SET takes any hex block and keeps
+// it). Other models start with model and serial only; every key can be given
 // or removed on start ("key=value", "key=" removes it).
+//
+// Serial: started with a device path instead of a port (e.g. one end of a socat pseudo-terminal
+// pair), it serves the same protocol over that device.
 //
 // Extending it: add a command to Handle() with the same answer form; keep binary payloads as hex
 // on one line (e.g. "DATA <hex>" for a binary image, "SET <block> <hex>" for an opaque block),
@@ -62,6 +71,7 @@ namespace GCInstrument
       private static readonly string[] s_68xxModules = { "ALS", "ALS injector", "ALS injector", "ALS tray", "Barcode reader" };
       private static readonly string[] s_ovenSettings = { "Standard oven 120 V", "Standard oven 220/230 V", "Standard oven 240 V", "Fast oven 220/230 V", "Fast oven 240 V" };
       private static readonly string[] s_settable = { "oven" };
+      private static readonly string[] s_g1888Blocks = { "calibration", "data" };
 
       private readonly object m_lock = new object();
       private readonly Dictionary<string, string> m_values = new Dictionary<string, string>();
@@ -69,6 +79,7 @@ namespace GCInstrument
       private readonly ManualResetEvent m_stopped = new ManualResetEvent(false);
       private readonly List<TcpClient> m_clients = new List<TcpClient>();
       private TcpListener m_listener;
+      private Stream m_serial;
 
       /// <summary>
       /// An instrument of the given model; settings "key=value" set or ("key=") remove keys
@@ -98,6 +109,13 @@ namespace GCInstrument
             }
             m_values["oven.settings"] = string.Join(";", s_ovenSettings);
             m_values["oven"] = s_ovenSettings[1];
+         }
+         if (model == "G1888")
+         {
+            m_values["version.app"] = "A.01.00";
+            m_values["mode"] = "run";
+            foreach (string block in s_g1888Blocks)
+               m_values[block] = BitConverter.ToString(Encoding.ASCII.GetBytes(block + " of " + m_values["serial"])).Replace("-", "");
          }
          foreach (string setting in settings)
          {
@@ -144,6 +162,17 @@ namespace GCInstrument
          accept.Start();
       }
 
+      /// <summary>
+      /// Serves the protocol over a serial device, e.g. one end of a socat pseudo-terminal pair
+      /// </summary>
+      public void StartSerial(string device)
+      {
+         m_serial = new FileStream(device, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+         Thread session = new Thread(() => ServeSerial(m_serial));
+         session.IsBackground = true;
+         session.Start();
+      }
+
       public void WaitUntilStopped()
       {
          m_stopped.WaitOne();
@@ -153,6 +182,8 @@ namespace GCInstrument
       {
          if (m_listener != null)
             m_listener.Stop();
+         if (m_serial != null)
+            m_serial.Close();
          lock (m_clients)
          {
             foreach (TcpClient client in m_clients)
@@ -212,6 +243,30 @@ namespace GCInstrument
          }
       }
 
+      private void ServeSerial(Stream stream)
+      {
+         Download download = new Download();
+         try
+         {
+            StreamReader reader = new StreamReader(stream, Encoding.ASCII);
+            StreamWriter writer = new StreamWriter(stream, Encoding.ASCII);
+            writer.NewLine = "\n";
+            writer.AutoFlush = true;
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+               string answer;
+               lock (m_lock)
+                  answer = Handle(line.TrimEnd('\r'), download);
+               writer.WriteLine(answer);
+            }
+         }
+         catch (Exception)
+         {
+            // device closed
+         }
+      }
+
       /// <summary>
       /// One request of one link; the download buffer belongs to the link
       /// </summary>
@@ -230,6 +285,13 @@ namespace GCInstrument
                   return "OK " + value;
                return words[1].StartsWith("version.") ? "ERR NODEVICE" : "ERR NOKEY";
             case "SET":
+               if (words.Length == 3 && Array.IndexOf(s_g1888Blocks, words[1]) >= 0 && m_values.ContainsKey(words[1]))
+               {
+                  if (words[2].Length % 2 != 0 || !Array.TrueForAll(words[2].ToCharArray(), Uri.IsHexDigit))
+                     return "ERR INVALID";
+                  m_values[words[1]] = words[2].ToUpperInvariant();
+                  return "OK";
+               }
                if (words.Length < 3 || Array.IndexOf(s_settable, words[1]) < 0)
                   return "ERR READONLY";
                if (words[1] == "oven" && Array.IndexOf(Get("oven.settings").Split(';'), words[2]) < 0)
@@ -287,6 +349,17 @@ namespace GCInstrument
                m_values["version." + download.Component] = version;
                download.Reset(null, 0);
                return "OK " + version;
+            case "REBOOT":
+               m_values["boots"] = ((m_values.TryGetValue("boots", out value) ? int.Parse(value) : 0) + 1).ToString();
+               if (m_values.ContainsKey("mode"))
+                  m_values["mode"] = "run";
+               download.Reset(null, 0);
+               return "OK";
+            case "RECOVERY":
+               if (!m_values.ContainsKey("mode"))
+                  return "ERR NODEVICE";
+               m_values["mode"] = "recovery";
+               return "OK";
             default:
                return "ERR UNKNOWN " + command;
          }
