@@ -559,9 +559,10 @@ namespace Agilent.Analytical.FirmwareUpdate
             // Prompt the user to select a firmware file; cancelling keeps the stored name.
             if (fd_firmwareFile.ShowDialog() == DialogResult.OK)
             {
-                // BeginUpdate receives the full path, so a file outside the working folder is found.
+                // BeginUpdate receives the full path, so a file outside the working folder is found;
+                // the label has room for the name only.
                 m_firmwareFile = fd_firmwareFile.FileName;
-                lb_FirmwareFileLive.Text = m_firmwareFile;
+                lb_FirmwareFileLive.Text = fd_firmwareFile.SafeFileName;
             }
         }
 

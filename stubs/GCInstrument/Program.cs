@@ -24,8 +24,8 @@ namespace GCInstrument
          {
             if (serial)
             {
-               server.StartSerial(args[1]);
                Console.WriteLine("{0} {1} listening on {2}", server.Get("model"), server.Get("serial"), args[1]);
+               server.StartSerial(args[1]);
             }
             else
             {
