@@ -229,5 +229,14 @@ namespace Agilent.Analytical.FirmwareUpdate
             base(model, serial) { }
     }
 
+    /// <summary>
+    /// A GC of the 68xx family (6820, 6850, 6852, 6890).
+    /// </summary>
+    public class Updateable68xxGCDevice : UpdateableGCDevice
+    {
+        public Updateable68xxGCDevice(string model, string serial) :
+            base(model, serial) { }
+    }
+
 
 }

@@ -136,10 +136,13 @@ namespace Agilent.Analytical.FirmwareUpdate
             }
             else
             {
-                // This branch changes only the controls. If any assignment throws, the catch puts
-                // back the connected layout and caption.
+                // This branch closes the link and drops the release, then changes the controls. If
+                // anything throws, the catch puts back the connected layout and caption.
                 try
                 {
+                    m_firmwareRelease.Disconnect();
+                    m_firmwareRelease = null;
+
                     // disable buttons that don't make sense
                     btn_LoadConfiguration.Enabled = false;
                     btn_RestoreCalibration.Enabled = false;
@@ -269,9 +272,8 @@ namespace Agilent.Analytical.FirmwareUpdate
             {
                 return;
             }
-            // SafeFileName holds only the file name without its directory. That name alone is what
-            // BeginUpdate receives.
-            m_firmwareFile = fd_firmwareFile.SafeFileName;
+            // BeginUpdate receives the full path, so a file outside the working folder is found.
+            m_firmwareFile = fd_firmwareFile.FileName;
             lb_FirmwareFileLive.Text = m_firmwareFile;
         }
 

@@ -240,7 +240,7 @@ namespace GCFirmwareUpdate
                 string displayName = GetInstrumentTypeDisplayName(instrumentType);
 
                 // See if this has a firmware and a frit update elements in config
-                if (!String.IsNullOrEmpty(instrumentType.fritUIAqn) || !String.IsNullOrEmpty(instrumentType.pidUIAqn) || !string.IsNullOrEmpty(instrumentType.serialNumUIAqn) || !string.IsNullOrEmpty(instrumentType.networkConfigUIAqn))
+                if (!String.IsNullOrEmpty(instrumentType.fritUIAqn) || !String.IsNullOrEmpty(instrumentType.pidUIAqn) || !string.IsNullOrEmpty(instrumentType.serialNumUIAqn) || !string.IsNullOrEmpty(instrumentType.networkConfigUIAqn) || !string.IsNullOrEmpty(instrumentType.ovenConfigUIAqn))
                 {
 
                     // The nested panel is built up front and kept in the tile. Firmware is always

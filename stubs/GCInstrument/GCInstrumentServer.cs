@@ -59,7 +59,7 @@ namespace GCInstrument
       private static readonly string[] s_78xxComponents = { "app", "als", "barcode", "boot", "fpga", "frontinj", "backinj", "mmon", "tray", "unicode" };
       private static readonly string[] s_68xxModels = { "6820", "6850", "6852", "6890" };
       private static readonly string[] s_68xxComponents = { "app", "als", "frontinj", "backinj", "tray", "barcode" };
-      private static readonly string[] s_68xxModules = { "ALS", "ALS injector", "ALS injector", "ALS tray", "Barcode reader" };
+      private static readonly string[] s_68xxModules = { "ALS", "Injector", "Injector", "Tray", "BCR" };
       private static readonly string[] s_ovenSettings = { "Standard oven 120 V", "Standard oven 220/230 V", "Standard oven 240 V", "Fast oven 220/230 V", "Fast oven 240 V" };
       private static readonly string[] s_settable = { "oven" };
 
