@@ -39,6 +39,9 @@
 // Extending it: add a command to Handle() with the same answer form; keep binary payloads as hex
 // on one line (e.g. "DATA <hex>" for a binary image, "SET <block> <hex>" for an opaque block),
 // add settable keys to s_settable, and document the command here.
+// The client side in 005: Connection.Request sends one request and returns the text after "OK"
+// (null on "ERR", with Connection.LastError); FirmwareRelease.UpdateComponent runs the S-record
+// update above with its status texts and progress stages.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -280,8 +283,9 @@ namespace GCInstrument
                string version = download.Checksum;
                foreach (byte[] r in download.Records)
                {
-                  if (r[0] == 0 && r.Length > 5) // S0 header: type, count, 2 address bytes, text, checksum
-                     version = Encoding.ASCII.GetString(r, 4, r.Length - 5).Trim('\0', ' ');
+                  string header = r[0] == 0 && r.Length > 5 ? Encoding.ASCII.GetString(r, 4, r.Length - 5).Trim('\0', ' ') : string.Empty;
+                  if (header.Length > 0) // S0 header: type, count, 2 address bytes, text, checksum
+                     version = header;
                }
                m_images[download.Component] = download.Records;
                m_values["version." + download.Component] = version;
