@@ -13,7 +13,7 @@ namespace Agilent.Analytical.FirmwareUpdate
     public partial class FirmwareSubComponentItem : UserControl {
 
         #region Resource manager
-        private ResourceManager m_resourceManager = new ResourceManager(typeof(CybeVia.Resource));
+        private ResourceManager m_resourceManager = new ResourceManager(typeof(Resource));
         #endregion
 
         #region public properties
