@@ -27,6 +27,8 @@ namespace GCFirmwareUpdate.Tests
         public StartTests()
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+            // Mono's file dialog stops on a message box when its initial folder is missing.
+            Directory.CreateDirectory(FirmwareFolder);
             // The program reads Instruments.xml and its images from Application.StartupPath, the
             // folder of the process's first argument; here that is the test host's. Make it the
             // program's own folder (the test output) while the test runs, as when it is started.
@@ -79,6 +81,19 @@ namespace GCFirmwareUpdate.Tests
             Click(Find<Control>(m_form, "wbOther"));
 
             Assert.Equal(new[] { "5975 MSD" }, Tiles(Top()).Select(t => t.ItemText));
+        }
+
+        [Fact]
+        public void InstrumentWithAnOvenTaskOpensANestedTaskPanel()
+        {
+            Click(Find<Control>(m_form, "gcPB"));
+            Click(Tiles(Top()).Single(t => t.ItemText == "6850 GC"));
+
+            SelectionPanel tasks = Assert.IsType<SelectionPanel>(Top());
+            Assert.Equal(new[] { "Firmware Update", "Oven Configuration" }, Tiles(tasks).Select(t => t.ItemText));
+            Click(Tiles(tasks).Last());
+            OvenConfigurationControl oven = Assert.IsType<OvenConfigurationControl68xx>(Top());
+            Assert.Equal("6850 GC Oven Configuration", oven.TitleText);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 
 namespace Agilent.Analytical.FirmwareUpdate
 {
@@ -46,13 +47,22 @@ namespace Agilent.Analytical.FirmwareUpdate
       {
          Close();
          TcpClient client = new TcpClient();
-         IAsyncResult pending = client.BeginConnect(m_address, m_port, null, null);
-         if (!pending.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
+         // Connects on a thread of its own: a busy thread pool must not turn into a time-out
+         Exception error = null;
+         Thread connect = new Thread(() =>
+         {
+            try { client.Connect(m_address, m_port); }
+            catch (Exception e) { error = e; }
+         });
+         connect.IsBackground = true;
+         connect.Start();
+         if (!connect.Join(timeoutMilliseconds))
          {
             client.Close();
             throw new TimeoutException(m_address + ":" + m_port);
          }
-         client.EndConnect(pending);
+         if (error != null)
+            throw error;
          client.ReceiveTimeout = timeoutMilliseconds * 6;
          NetworkStream stream = client.GetStream();
          m_reader = new StreamReader(stream, Encoding.ASCII);
