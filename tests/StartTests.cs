@@ -76,6 +76,18 @@ namespace GCFirmwareUpdate.Tests
         }
 
         [Fact]
+        public void EveryCataloguePageIsAUserControlOfTheBuild()
+        {
+            InstrumentTypes catalogue;
+            using (FileStream file = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Instruments.xml")))
+                catalogue = (InstrumentTypes)new System.Xml.Serialization.XmlSerializer(typeof(InstrumentTypes)).Deserialize(file);
+
+            foreach (InstrumentTypesInstrumentType instrument in catalogue.InstrumentType)
+                foreach (string aqn in new[] { instrument.firmwareUIAqn, instrument.ovenConfigUIAqn }.Where(a => a != null))
+                    Assert.True(typeof(UserControl).IsAssignableFrom(Type.GetType(aqn, true)), aqn);
+        }
+
+        [Fact]
         public void OtherTileListsOnlyInstrumentsOutsideGcAndHs()
         {
             Click(Find<Control>(m_form, "wbOther"));
