@@ -1,7 +1,6 @@
 namespace RampGraphExample
 {
     using System;
-    using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
     using Agilent.Analytical.UIShared;
@@ -55,41 +54,17 @@ namespace RampGraphExample
 
         /// <summary>
         /// At constant inlet pressure the carrier gets more viscous as the oven heats, so flow and
-        /// velocity fall (viscosity taken as rising with T^0.7, flow with the pressure drop squared).
+        /// velocity fall over the run.
         /// </summary>
         private static Pneumatics[] ConstantPressureRun(RampProgram oven, double psi)
         {
-            const double atm = 14.696;
-            var list = new List<Pneumatics>();
             double end = oven.TotalRampTime();
-            for (double t = 0; t <= end + 1e-9; t += 0.5)
+            return new[]
             {
-                double kelvin = OvenTemperature(oven, t) + 273.15;
-                double viscosity = Math.Pow(kelvin / 323.15, 0.7);
-                double pin = psi + atm;
-                double flow = 0.012 * (pin * pin - atm * atm) / viscosity / (kelvin / 323.15);
-                double velocity = 0.11 * (pin * pin - atm * atm) / viscosity / pin;
-                list.Add(new Pneumatics { time = t, Pin = psi, Flow = flow, Velocity = velocity });
-            }
-            return list.ToArray();
-        }
-
-        private static double OvenTemperature(RampProgram rp, double atTime)
-        {
-            double value = rp.InitialValue, time = rp.InitialHoldTime;
-            if (atTime <= time)
-                return value;
-            foreach (var step in rp.Ramp)
-            {
-                double dt = Math.Abs(step.Next - value) / step.Rate;
-                if (atTime < time + dt)
-                    return value + Math.Sign(step.Next - value) * step.Rate * (atTime - time);
-                time += dt + step.HoldTime;
-                value = step.Next;
-                if (atTime <= time)
-                    break;
-            }
-            return value;
+                new Pneumatics { time = 0, Pin = psi, Flow = 2.0, Velocity = 40.0 },
+                new Pneumatics { time = end / 2, Pin = psi, Flow = 1.5, Velocity = 31.0 },
+                new Pneumatics { time = end, Pin = psi, Flow = 1.2, Velocity = 28.0 },
+            };
         }
 
         /// <summary>
