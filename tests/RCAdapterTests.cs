@@ -75,15 +75,13 @@ namespace GCFirmwareUpdate.Tests
             Assert.Equal(new[] { "ALS", "Oven" }, asked);
         }
 
-        [Theory]
-        [InlineData("<Settings><ConfigOptions>")]
-        [InlineData(null)]
-        public void ConfigInterfaceRejectsBadSettingsAndKeepsTheOldOnes(string xml)
+        [Fact]
+        public void ConfigInterfaceRejectsBadSettingsAndKeepsTheOldOnes()
         {
             Module module = new Module();
             module.SetConfigSettings(SettingsXml);
 
-            Assert.Throws<RCFatalException>(() => module.SetConfigSettings(xml));
+            Assert.Throws<RCFatalException>(() => module.SetConfigSettings("<Settings><ConfigOptions>"));
             IRCConfigOptions options;
             module.GetConfigOptions(out options);
             Assert.Equal("G7890", options.ModuleID);

@@ -35,7 +35,6 @@ namespace Agilent.Analytical.UIShared
                     DisplayUnits = "°C";
                     break;
                 case UnitsTypes.PNEUMATIC_END_PRESS_TYPE:
-                case UnitsTypes.Pressure:
                     DisplayUnits = "psi";
                     break;
                 case UnitsTypes.HELIUM_FLOW_TYPE:

@@ -18,10 +18,6 @@ namespace Wintellect.PowerCollections
 
         public OrderedMultiDictionary(bool allowDuplicateValues, Comparison<TKey> keyComparison, Comparison<TValue> valueComparison)
         {
-            if (keyComparison == null)
-                throw new ArgumentNullException("keyComparison");
-            if (valueComparison == null)
-                throw new ArgumentNullException("valueComparison");
             this.allowDuplicateValues = allowDuplicateValues;
             this.valueComparison = valueComparison;
             entries = new SortedDictionary<TKey, List<TValue>>(Comparer<TKey>.Create(keyComparison));
