@@ -7,11 +7,5 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     /// plain-text messages, whose actions are the "urn:#Operation" names of the contracts.
     /// </summary>
     public class LanteNorBinding : BasicHttpBinding {
-        
-        public LanteNorBinding() {
-            this.MaxReceivedMessageSize = 16 * 1024 * 1024;
-            this.ReaderQuotas.MaxStringContentLength = 16 * 1024 * 1024;
-            this.ReaderQuotas.MaxArrayLength = 16 * 1024 * 1024;
-        }
     }
 }

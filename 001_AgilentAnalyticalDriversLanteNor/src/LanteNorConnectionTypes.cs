@@ -29,11 +29,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     /// </summary>
     public class StorageUri {
         
-        public StorageUri(StorageDomain domain, ushort id) {
-            this.Domain = domain;
-            this.ID = id;
-        }
-        
         public StorageUri(string uri) {
             string[] parts = uri.Split('/');
             if (parts.Length != 2) {
@@ -68,10 +63,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         
         public MethodUri(string uri)
             : base(uri) {
-        }
-        
-        public MethodUri(StorageDomain domain, ushort id)
-            : base(domain, id) {
         }
     }
     
@@ -147,10 +138,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     /// The notifications of a LanteNor connection.
     /// </summary>
     public interface ILanteNorConnectionEvents {
-        
-        event EventHandler<LanteNorConnectionEventArgs<EventArgs>> ConnectedEvent;
-        
-        event EventHandler<LanteNorConnectionEventArgs<EventArgs>> DisconnectedEvent;
     }
     
     /// <summary>

@@ -145,12 +145,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         BAR_CODE_READER,
         
         DC_TRAY,
-        
-        EC_TRAY,
-        
-        COOLING_TRAY,
-        
-        INCUBATOR,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -161,8 +155,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         VIALS,
         
         INJECTIONS,
-        
-        VALVE_CYCLES,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -217,20 +209,12 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     public enum SequenceStopMode {
         
         IMMEDIATE,
-        
-        END_OF_VIAL,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum MoveDataAxis {
-        
-        RAIL,
-        
-        GANTRY,
-        
-        Z,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -239,12 +223,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     public enum KeystrokeSelector {
         
         START,
-        
-        STOP,
-        
-        ENTER,
-        
-        CLEAR,
     }
     
     public enum StorageDomain {
@@ -259,12 +237,6 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         BAR_CODE_READER = VialLocationDomainSelector.BAR_CODE_READER,
         
         DC_TRAY = VialLocationDomainSelector.DC_TRAY,
-        
-        EC_TRAY = VialLocationDomainSelector.EC_TRAY,
-        
-        COOLING_TRAY = VialLocationDomainSelector.COOLING_TRAY,
-        
-        INCUBATOR = VialLocationDomainSelector.INCUBATOR,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]

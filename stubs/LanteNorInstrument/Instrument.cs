@@ -17,7 +17,6 @@ namespace LanteNorInstrument
         private class License
         {
             public string Name;
-            public PrivilegeLevel Level;
             public DateTime Expires;
         }
 
@@ -50,7 +49,6 @@ namespace LanteNorInstrument
         private OnOffState m_interlock = OnOffState.OFF;
         private DisplayMode m_displayMode = DisplayMode.LOCAL;
         private string[] m_remoteLines = new string[0];
-        private readonly List<KeystrokeSelector> m_keystrokes = new List<KeystrokeSelector>();
         private SleepWakeState m_sleep = SleepWakeState.SWS_AWAKE;
         private readonly Dictionary<(StorageDomainSelector, ushort), StoredMethod> m_methods = new Dictionary<(StorageDomainSelector, ushort), StoredMethod>();
         private readonly Dictionary<(StorageDomainSelector, ushort), Sequence> m_sequences = new Dictionary<(StorageDomainSelector, ushort), Sequence>();
@@ -233,7 +231,7 @@ namespace LanteNorInstrument
             // Licenses run on real time, not on the settable instrument clock; a USER license of
             // duration 0 lasts until it is released.
             DateTime expires = request.Duration == 0 ? DateTime.MaxValue : DateTime.UtcNow.AddSeconds(request.Duration);
-            m_licenses[key] = new License { Name = request.RequestorName, Level = request.PrivilegeLevel, Expires = expires };
+            m_licenses[key] = new License { Name = request.RequestorName, Expires = expires };
             if (request.PrivilegeLevel == PrivilegeLevel.OWNER)
             {
                 m_ownerKey = key;
@@ -274,7 +272,6 @@ namespace LanteNorInstrument
             }
             foreach (KeystrokeSelector key in keys ?? new KeystrokeSelector[0])
             {
-                m_keystrokes.Add(key);
                 Emit(EventSelector.KeyPressEvent, e => e.KeyPressEvent(new KeyPressEvent(new KeyPressEventArgs())));
             }
         }
