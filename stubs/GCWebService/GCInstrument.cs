@@ -39,7 +39,7 @@ namespace GCWebService
         private Timer m_notifier;
 
         /// <summary>How often subscribers get an OnStatus notification.</summary>
-        public int StatusInterval = 500;
+        private const int StatusInterval = 500;
 
         public void Start(string serialNumber, string model)
         {
