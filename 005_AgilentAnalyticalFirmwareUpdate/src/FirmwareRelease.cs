@@ -370,6 +370,28 @@ namespace Agilent.Analytical.FirmwareUpdate
       }
 
       /// <summary>
+      /// Opens a new link to the instrument, closing the one before; throws when nothing answers
+      /// </summary>
+      protected void Open(string ipAddress, int portNumber)
+      {
+         Disconnect();
+         m_connection = new Connection(ipAddress, portNumber);
+         m_connection.Open();
+      }
+
+      /// <summary>
+      /// Closes the link
+      /// </summary>
+      public virtual void Disconnect()
+      {
+         if (m_connection != null)
+         {
+            m_connection.Close();
+            m_connection = null;
+         }
+      }
+
+      /// <summary>
       /// Sends the S-records of a firmware file to one component of the connected instrument and
       /// has it written there, reporting each stage by StatusChanged and ProgressChanged and the
       /// end by UpdateCompleted. The instrument checks the record count and the checksum (the sum

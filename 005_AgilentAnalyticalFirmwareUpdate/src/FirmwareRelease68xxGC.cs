@@ -8,8 +8,6 @@ namespace Agilent.Analytical.FirmwareUpdate
    /// </summary>
    public class FirmwareRelease68xxGC : FirmwareRelease
    {
-      private string m_ipAddress;
-      private int m_portNumber;
       private Updateable68xxGCDevice m_device;
 
       /// <summary>
@@ -19,8 +17,6 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// <param name="portNumber">The port number of the GC</param>
       public FirmwareRelease68xxGC(string ipAddress, int portNumber)
       {
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
       }
 
       public override bool RebootAfterUpdate
@@ -42,13 +38,9 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// </summary>
       public bool Connect(string ipAddress, int portNumber)
       {
-         Disconnect();
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
          try
          {
-            Connection = new Connection(ipAddress, portNumber);
-            Connection.Open();
+            Open(ipAddress, portNumber);
             string model = Connection.Request("GET model");
             string serial = Connection.Request("GET serial");
             switch (model)
@@ -79,15 +71,11 @@ namespace Agilent.Analytical.FirmwareUpdate
       }
 
       /// <summary>
-      /// Closes the link
+      /// Closes the link and forgets the device
       /// </summary>
-      public void Disconnect()
+      public override void Disconnect()
       {
-         if (Connection != null)
-         {
-            Connection.Close();
-            Connection = null;
-         }
+         base.Disconnect();
          m_device = null;
       }
 

@@ -18,8 +18,6 @@ namespace Agilent.Analytical.FirmwareUpdate
       private static readonly string[] s_components =
          { "app4556", "app4557", "app4558", "barcode", "boot", "fpga", "mmon", "tray", "unicode" };
 
-      private string m_ipAddress;
-      private int m_portNumber;
       private Updateable7697HSDevice m_device;
 
       /// <summary>
@@ -29,8 +27,6 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// <param name="portNumber">The port number of the 7697</param>
       public FirmwareRelease7697HS(string ipAddress, int portNumber)
       {
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
       }
 
       public override bool RebootAfterUpdate
@@ -50,13 +46,9 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// </summary>
       public bool Connect(string ipAddress, int portNumber)
       {
-         Disconnect();
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
          try
          {
-            Connection = new Connection(ipAddress, portNumber);
-            Connection.Open();
+            Open(ipAddress, portNumber);
             string model = Connection.Request("GET model");
             string serial = Connection.Request("GET serial");
             string appVersion = Connection.Request("GET version.app");
@@ -96,15 +88,11 @@ namespace Agilent.Analytical.FirmwareUpdate
       }
 
       /// <summary>
-      /// Closes the link
+      /// Closes the link and forgets the device
       /// </summary>
-      public void Disconnect()
+      public override void Disconnect()
       {
-         if (Connection != null)
-         {
-            Connection.Close();
-            Connection = null;
-         }
+         base.Disconnect();
          m_device = null;
       }
 

@@ -8,8 +8,6 @@ namespace Agilent.Analytical.FirmwareUpdate
    /// </summary>
    public class FirmwareRelease78xxGC : FirmwareReleaseGC
    {
-      private string m_ipAddress;
-      private int m_portNumber;
       private Updateable78xxGCDevice m_device;
 
       /// <summary>
@@ -19,8 +17,6 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// <param name="portNumber">The port number of the GC</param>
       public FirmwareRelease78xxGC(string ipAddress, int portNumber)
       {
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
       }
 
       public override bool RebootAfterUpdate
@@ -39,13 +35,9 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// </summary>
       public bool Connect(string ipAddress, int portNumber)
       {
-         Disconnect();
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
          try
          {
-            Connection = new Connection(ipAddress, portNumber);
-            Connection.Open();
+            Open(ipAddress, portNumber);
             string model = Connection.Request("GET model");
             string serial = Connection.Request("GET serial");
             if (model == null || serial == null)
@@ -75,15 +67,11 @@ namespace Agilent.Analytical.FirmwareUpdate
       }
 
       /// <summary>
-      /// Closes the link
+      /// Closes the link and forgets the device
       /// </summary>
-      public void Disconnect()
+      public override void Disconnect()
       {
-         if (Connection != null)
-         {
-            Connection.Close();
-            Connection = null;
-         }
+         base.Disconnect();
          m_device = null;
       }
 

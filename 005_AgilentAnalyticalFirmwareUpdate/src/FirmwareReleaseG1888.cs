@@ -13,8 +13,6 @@ namespace Agilent.Analytical.FirmwareUpdate
    /// </summary>
    public class FirmwareReleaseG1888 : FirmwareRelease
    {
-      private string m_ipAddress;
-      private int m_portNumber;
       private UpdateableG1888Device m_device;
       private volatile bool m_switchFlipped;
       private bool m_recovery;
@@ -27,8 +25,6 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// <param name="portNumber">The port number of the headspace sampler (10001 by default)</param>
       public FirmwareReleaseG1888(string ipAddress, int portNumber)
       {
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
       }
 
       public override bool RebootAfterUpdate
@@ -70,13 +66,9 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// </summary>
       public bool Connect(string ipAddress, int portNumber)
       {
-         Disconnect();
-         m_ipAddress = ipAddress;
-         m_portNumber = portNumber;
          try
          {
-            Connection = new Connection(ipAddress, portNumber);
-            Connection.Open();
+            Open(ipAddress, portNumber);
             return true;
          }
          catch (Exception)
@@ -122,15 +114,11 @@ namespace Agilent.Analytical.FirmwareUpdate
       }
 
       /// <summary>
-      /// Closes the link
+      /// Closes the link and forgets the device
       /// </summary>
-      public void Disconnect()
+      public override void Disconnect()
       {
-         if (Connection != null)
-         {
-            Connection.Close();
-            Connection = null;
-         }
+         base.Disconnect();
          m_device = null;
       }
 
