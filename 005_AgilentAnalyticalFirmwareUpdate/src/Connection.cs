@@ -9,7 +9,7 @@ namespace Agilent.Analytical.FirmwareUpdate
    /// <summary>
    /// TCP link to an instrument: text lines out and in
    /// </summary>
-   public class Connection : IDisposable
+   public class Connection
    {
       private readonly string m_address;
       private readonly int m_port;
@@ -25,19 +25,9 @@ namespace Agilent.Analytical.FirmwareUpdate
          m_port = port;
       }
 
-      public string Address
-      {
-         get { return m_address; }
-      }
-
-      public int Port
-      {
-         get { return m_port; }
-      }
-
       public bool IsOpen
       {
-         get { return (m_client != null && m_client.Connected) || m_stream != null; }
+         get { return m_stream != null; }
       }
 
       /// <summary>
@@ -64,11 +54,7 @@ namespace Agilent.Analytical.FirmwareUpdate
          if (error != null)
             throw error;
          client.ReceiveTimeout = timeoutMilliseconds * 6;
-         NetworkStream stream = client.GetStream();
-         m_reader = new StreamReader(stream, Encoding.ASCII);
-         m_writer = new StreamWriter(stream, Encoding.ASCII);
-         m_writer.NewLine = "\n";
-         m_writer.AutoFlush = true;
+         Open(client.GetStream());
          m_client = client;
       }
 
@@ -137,11 +123,6 @@ namespace Agilent.Analytical.FirmwareUpdate
             m_stream.Close();
             m_stream = null;
          }
-      }
-
-      public void Dispose()
-      {
-         Close();
       }
    }
 }
