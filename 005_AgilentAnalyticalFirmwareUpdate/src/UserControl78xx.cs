@@ -343,35 +343,11 @@ namespace Agilent.Analytical.FirmwareUpdate
     /// Holds one grid row: the component name, its installed version, and the version in the
     /// firmware file.
     /// </summary>
-    class FirmwareUpdateSet78xx
+    class FirmwareUpdateSet78xx : FirmwareUpdateSet7697
     {
         public FirmwareUpdateSet78xx(string component, string prevVersion, string newVersion)
+            : base(component, prevVersion, newVersion)
         {
-            m_component = component;
-            m_prevVersion = prevVersion;
-            m_newVersion = newVersion;
         }
-
-        public string FirmwareComponent
-        {
-            get { return m_component; }
-            set { m_component = value; }
-        }
-
-        public string PreviousVersion
-        {
-            get { return m_prevVersion; }
-            set { m_prevVersion = value; }
-        }
-
-        public string NewVersion
-        {
-            get { return m_newVersion; }
-            set { m_newVersion = value; }
-        }
-
-        private string m_component = String.Empty;
-        private string m_prevVersion = String.Empty;
-        private string m_newVersion = String.Empty;
     }
 }
