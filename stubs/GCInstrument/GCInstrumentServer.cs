@@ -185,7 +185,7 @@ namespace GCInstrument
       public void StartSerial(string device)
       {
          m_serial = new FileStream(device, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-         Thread session = new Thread(() => ServeSerial(m_serial));
+         Thread session = new Thread(() => Serve(m_serial));
          session.IsBackground = true;
          session.Start();
       }
@@ -231,26 +231,9 @@ namespace GCInstrument
 
       private void Serve(TcpClient client)
       {
-         Download download = new Download();
          try
          {
-            NetworkStream stream = client.GetStream();
-            StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-            StreamWriter writer = new StreamWriter(stream, Encoding.ASCII);
-            writer.NewLine = "\n";
-            writer.AutoFlush = true;
-            string line;
-            while ((line = reader.ReadLine()) != null)
-            {
-               string answer;
-               lock (m_lock)
-                  answer = Handle(line, download);
-               writer.WriteLine(answer);
-            }
-         }
-         catch (Exception)
-         {
-            // link dropped
+            Serve(client.GetStream());
          }
          finally
          {
@@ -260,7 +243,7 @@ namespace GCInstrument
          }
       }
 
-      private void ServeSerial(Stream stream)
+      private void Serve(Stream stream)
       {
          Download download = new Download();
          try
@@ -280,7 +263,7 @@ namespace GCInstrument
          }
          catch (Exception)
          {
-            // device closed
+            // link dropped or device closed
          }
       }
 
