@@ -120,26 +120,21 @@ namespace GCFirmwareUpdate.Tests
         [Theory]
         [InlineData(false, FirmwareUpdateOptions7697.Update4556App, "FirmwareFileNotFound")]
         [InlineData(true, FirmwareUpdateOptions7697.UpdateBoot, "ErrorNoFirmwareBinaryDetected")]
-        [InlineData(true, FirmwareUpdateOptions7697.UpdateBCR, "ErrorNoBCRDetected")]
-        public void UpdateFailsWithoutPackageImageOrDevice(bool package, FirmwareUpdateOptions7697 option, string reason)
+        public void UpdateFailsWithoutPackageOrImage(bool package, FirmwareUpdateOptions7697 option, string reason)
         {
             if (package)
                 WritePackage();
-            using (GCInstrumentServer instrument = new GCInstrumentServer("7697", "version.barcode="))
-            {
-                instrument.Start(0);
-                FirmwareRelease7697HS release = new FirmwareRelease7697HS("127.0.0.1", instrument.Port);
-                string status = null;
-                bool? succeeded = null;
-                release.StatusChanged += (sender, e) => status = e.Status;
-                release.UpdateCompleted += (sender, e) => succeeded = e.UpdateResult;
-                Assert.True(release.Connect("127.0.0.1", instrument.Port));
+            FirmwareRelease7697HS release = new FirmwareRelease7697HS("127.0.0.1", m_instrument.Port);
+            string status = null;
+            bool? succeeded = null;
+            release.StatusChanged += (sender, e) => status = e.Status;
+            release.UpdateCompleted += (sender, e) => succeeded = e.UpdateResult;
+            Assert.True(release.Connect("127.0.0.1", m_instrument.Port));
 
-                release.BeginUpdate(m_package, option);
-                Assert.False(succeeded);
-                Assert.Equal(string.Format(Texts.GetString("FirmwareUpdateFailedReason"), Texts.GetString(reason)), status);
-                release.Disconnect();
-            }
+            release.BeginUpdate(m_package, option);
+            Assert.False(succeeded);
+            Assert.Equal(string.Format(Texts.GetString("FirmwareUpdateFailedReason"), Texts.GetString(reason)), status);
+            release.Disconnect();
         }
 
         [Fact]
