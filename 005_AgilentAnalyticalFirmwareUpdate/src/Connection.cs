@@ -25,11 +25,6 @@ namespace Agilent.Analytical.FirmwareUpdate
          m_port = port;
       }
 
-      public bool IsOpen
-      {
-         get { return m_stream != null; }
-      }
-
       /// <summary>
       /// Opens the link; throws when nothing answers at the address
       /// </summary>

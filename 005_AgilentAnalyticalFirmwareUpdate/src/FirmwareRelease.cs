@@ -408,7 +408,7 @@ namespace Agilent.Analytical.FirmwareUpdate
          OnProgressChanged(new ProgressEventArgs(FirmwareProgressPercentages.UpdateStarted));
          try
          {
-            if (m_connection == null || !m_connection.IsOpen)
+            if (m_connection == null)
                failure = Resource.NotConnectedToInstrument;
             else if (m_connection.Request("GET version." + component) == null)
                failure = noDeviceStatus;

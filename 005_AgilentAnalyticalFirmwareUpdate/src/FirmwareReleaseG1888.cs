@@ -207,7 +207,7 @@ namespace Agilent.Analytical.FirmwareUpdate
       /// </summary>
       public void BeginUpdate(string fwUpdateFile, bool recovery)
       {
-         if (recovery && Connection != null && Connection.IsOpen && File.Exists(fwUpdateFile))
+         if (recovery && Connection != null && File.Exists(fwUpdateFile))
          {
             OnStatusChanged(new StatusEventArgs(Resource.RecoveryMode));
             WaitForRecoverySwitch(true);
