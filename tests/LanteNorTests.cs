@@ -83,6 +83,7 @@ namespace GCFirmwareUpdate.Tests
 
             owner.ReleaseOwnership();
             Assert.False(owner.IsOwner);
+            Assert.Throws<FaultException>(() => user.StartZoneTest("not-a-key"));
             user.RequestOwnership(false, true, TimeSpan.FromMinutes(1));
             Assert.True(user.IsOwner);
         }
@@ -255,6 +256,22 @@ namespace GCFirmwareUpdate.Tests
             Assert.Equal("hello", message);
             connection.UnsubscribeFromEvents(EventSelector.TestEvent);
             Assert.Empty(connection.EventSubscribers.Events ?? new EventSubscriberInfo[0]);
+        }
+
+        [Fact]
+        public void MoveDataEventsAreReceivedWhileSubscribedThroughTheSecondSelector()
+        {
+            LanteNorConnection connection = Connect(PrivilegeLevel.OWNER);
+            int count = 0;
+            ManualResetEventSlim received = new ManualResetEventSlim();
+            connection.MoveDataEvent += (s, e) => { Interlocked.Increment(ref count); received.Set(); };
+            connection.SubscribeToEvents2(EventSelector2.MoveDataEvent);
+            connection.SetMoveDataAcquisitionParams(MoveDataAxis.GANTRY, 100, 512);
+            Wait(received);
+            connection.UnsubscribeFromEvents2(EventSelector2.MoveDataEvent);
+            connection.SetMoveDataAcquisitionParams(MoveDataAxis.GANTRY, 100, 512);
+            Thread.Sleep(1000);
+            Assert.Equal(1, count);
         }
 
         [Fact]

@@ -99,6 +99,88 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum EventSelector2 {
+        // The events of EventSelector, under the same names: the event receiver raises them and
+        // the instrument routes a subscription by name.
+        
+        ActiveScheduleChangeEvent,
+        
+        AsynchronousErrorEvent,
+        
+        AsynchronousTraceEvent,
+        
+        BarcodeErrorEvent,
+        
+        BarcodeMismatchEvent,
+        
+        BarcodeReadEvent,
+        
+        ChallengeLicenseEvent,
+        
+        ConfigurationChangeEvent,
+        
+        DisplayChangeEvent,
+        
+        EndTestEvent,
+        
+        IDChangeEvent,
+        
+        KeyPressEvent,
+        
+        MethodChangeEvent,
+        
+        MethodNameChangeEvent,
+        
+        MoveDataEvent,
+        
+        OvenTestEvent,
+        
+        ParameterIncrementedEvent,
+        
+        PneumaticsTestEvent,
+        
+        RackInsertEvent,
+        
+        RackRemoveEvent,
+        
+        ReleaseLicenseEvent,
+        
+        SampleStatusChangeEvent,
+        
+        SequenceChangeEvent,
+        
+        SequencePauseEvent,
+        
+        SequenceResumeEvent,
+        
+        SequenceStartEvent,
+        
+        SequenceStopEvent,
+        
+        SetClockDateTimeEvent,
+        
+        SleepWakeEvent,
+        
+        StartTestEvent,
+        
+        StatusChangeEvent,
+        
+        TestEvent,
+        
+        TestZoneEvent,
+        
+        TickEvent,
+        
+        VialDelayEvent,
+        
+        VialLeakTestStatusChangeEvent,
+        
+        VialNotFoundEvent,
+        
+        VialProcessEvent,
+        
+        VialSkippedEvent,
+        
+        VialTransferEvent,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -131,6 +213,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum StorageDomainSelector {
+        // The code names only ACTIVE.
         
         ACTIVE,
         
@@ -151,6 +234,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum CounterSelector {
+        // The code names no member of this enum.
         
         VIALS,
         
@@ -161,6 +245,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum MaintenanceLogEntryTypeSelector {
+        // The code names no member of this enum.
         
         COUNTER_CLEARED,
         
@@ -175,6 +260,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum EventLogEntryTypeSelector {
+        // The code names no member of this enum.
         
         SEQUENCE_START,
         
@@ -187,6 +273,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum OnOffState {
+        // The code names no member of this enum.
         
         OFF,
         
@@ -197,6 +284,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum DisplayMode {
+        // The code names no member of this enum.
         
         LOCAL,
         
@@ -207,6 +295,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum SequenceStopMode {
+        // The code names no member of this enum.
         
         IMMEDIATE,
     }
@@ -215,12 +304,20 @@ namespace Agilent.Analytical.Drivers.LanteNor {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum MoveDataAxis {
+        // The code names no member; these are the axes of TrayEncoderStatus.
+        
+        RAIL,
+        
+        GANTRY,
+        
+        Z,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/LanteNor/v1")]
     public enum KeystrokeSelector {
+        // The code names no member of this enum.
         
         START,
     }

@@ -186,7 +186,8 @@ namespace LanteNorInstrument
             m_endpoint.On(operation, (h, b) => { lock (m_lock) { return handler(h, b); } });
         }
 
-        /// <summary>A change of state: allowed to the owner, or to anyone while nobody owns the instrument.</summary>
+        /// <summary>A change of state: allowed to the owner, or while nobody owns the instrument to a request
+        /// without a key or with a valid key that the instrument handed out.</summary>
         private Func<string, object, object> Change(Action<string, object> change)
         {
             return (h, b) => { Owned(h); change(h, b); return null; };
@@ -198,6 +199,10 @@ namespace LanteNorInstrument
             if (m_ownerKey != null && key != m_ownerKey)
             {
                 throw new FaultException("The instrument is owned by " + m_licenses[m_ownerKey].Name);
+            }
+            if (!string.IsNullOrEmpty(key))
+            {
+                Valid(key);
             }
         }
 
