@@ -1135,7 +1135,7 @@ namespace Agilent.Analytical.Drivers.LanteNor {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(StepperMotorStatus))]
         SetTransferLineInfoResponse SetTransferLineInfo(SetTransferLineInfoRequest request);
 
-        [System.ServiceModel.OperationContractAttribute(Action="urn:#SetConfiguration", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="urn:#SetUserConfiguration", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VialSelector))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TimeValuePair))]
