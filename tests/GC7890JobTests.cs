@@ -224,6 +224,10 @@ namespace GCFirmwareUpdate.Tests
             Assert.True(Utility.IsGCModelNumber(Utility.GC78SeriesModelNumber.MODEL_AQM, "Agilent AQM"));
             Assert.False(Utility.IsGCModelNumber(Utility.GC78SeriesModelNumber.MODEL_7820 | Utility.GC78SeriesModelNumber.MODEL_7890B, "Agilent 7890A"));
             Assert.Equal("7890B", Utility.GetModelNumberSuccinct(SevenTwentyOrOther("Agilent 7890B", ACVoltageID.Item120V)));
+
+            GCContextualMethod noFont = SevenTwentyOrOther("Agilent 9000A", ACVoltageID.Item120V);
+            noFont.configuration.GCConfiguration.Fixed = new GC_ConfigurationFixed { FWRevision = new FirmwareRevisionInfo { GCApplication = "9000.A.01" } };
+            Assert.True(Utility.Is9000(noFont));
         }
 
         [Fact]

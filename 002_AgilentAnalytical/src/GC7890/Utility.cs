@@ -1970,10 +1970,10 @@ namespace Agilent.Analytical.GC7890
 			{
 				return false;
 			}
-			// The Font revision is dereferenced without a null check, so a missing Font string
-			// throws here when GCApplication does not already hold "AQM".
+			// A missing Font revision string is skipped, so the decision then rests on
+			// GCApplication alone.
 			bool is9001 = config.configuration.GCConfiguration.Fixed.FWRevision.GCApplication.Contains("AQM");
-			bool is9000 = config.configuration.GCConfiguration.Fixed.FWRevision.Font.Contains("9000") ||
+			bool is9000 = (config.configuration.GCConfiguration.Fixed.FWRevision.Font != null && config.configuration.GCConfiguration.Fixed.FWRevision.Font.Contains("9000")) ||
 						config.configuration.GCConfiguration.Fixed.FWRevision.GCApplication.Contains("9000");
 			return (is9001 || is9000);
 		}
