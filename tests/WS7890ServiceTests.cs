@@ -156,6 +156,10 @@ namespace GCFirmwareUpdate.Tests
             Assert.NotNull(readMethod.GC.Oven);
             Assert.NotNull(readMethod.Sampler);
             Assert.Single(readMethod.Counter);
+            stream = new MemoryStream();
+            formatter.Serialize(stream, new Method { GC = new MethodGC() });
+            stream.Position = 0;
+            Assert.Null(((Method)formatter.Deserialize(stream)).Sampler);
 
             StatusEx statusEx = new StatusEx { status = status, errorInfo = new AlsErrorInfo { DriverIsPaused = true } };
             XmlSerializer xml = new XmlSerializer(typeof(StatusEx));

@@ -193,8 +193,8 @@ namespace Agilent.Analytical.WS7890.Client {
             // This uses the array overload because Counter is stored as CounterEnable[].
             SerializationHelper<CounterEnable>.TryGetValue(info, "counterField", out counterField);
             SerializationHelper<MethodGC>.TryGetValue(info, "gcField", out gcField);
-            // The cast with as yields null when the stored value is not an ALSControl.
-            samplerField = info.GetValue("samplerField", typeof(object)) as ALSControl;
+            // A missing entry or a stored value that is not an ALSControl yields null.
+            SerializationHelper<ALSControl>.TryGetValue(info, "samplerField", out samplerField);
 
             Method method = new Method();
             method.Counter = counterField;
