@@ -161,6 +161,9 @@ namespace Agilent.Analytical.FirmwareUpdate
                     tb_ipAddress.Enabled = true;
                     tb_portNumber.Enabled = true;
                     btn_Connect.Enabled = true;
+                    btn_Connect.Text = "Connect";
+                    dgv_78xx.Rows.Clear();
+                    m_fwUpdateSet.Clear();
                     lb_Status.Text = Resource.UnableToConnect;
 
                     if (m_firmwareRelease != null)
