@@ -200,6 +200,9 @@ namespace Agilent.Analytical.FirmwareUpdate
                     tb_portNumber.Enabled = true;
 
                     btn_Connect.Enabled = true;
+                    btn_Connect.Text = "Connect";
+                    dgv_7697.Rows.Clear();
+                    m_fwUpdateSet.Clear();
 
                     lb_Status.Text = Resource.UnableToConnect;
 
