@@ -5,14 +5,14 @@ namespace Agilent.Analytical.WS7890.Client {
     public partial class GCDevice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// The completion result is dropped when this.cq is null; it is not queued for later.
-        /// Otherwise this.cq is called with this proxy as sender and a typed wrapper around the
+        /// The completion result is dropped when this.barcodeVialCompleted is null; it is not queued for later.
+        /// Otherwise this.barcodeVialCompleted is called with this proxy as sender and a typed wrapper around the
         /// results, error, cancel flag and user state.
         /// </summary>
         private void OnBarcodeVialOperationCompleted(object arg) {
-			if ((this.cq != null)) {
+			if ((this.barcodeVialCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cq(this, new BarcodeVialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.barcodeVialCompleted(this, new BarcodeVialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -77,13 +77,13 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         /// <summary>
-        /// Nothing is raised while this.cr is null. A completion that arrives before a handler is
+        /// Nothing is raised while this.challengeLicenseCompleted is null. A completion that arrives before a handler is
         /// set is lost.
         /// </summary>
         private void OnChallengeLicenseOperationCompleted(object arg) {
-			if ((this.cr != null)) {
+			if ((this.challengeLicenseCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cr(this, new ChallengeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.challengeLicenseCompleted(this, new ChallengeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -132,11 +132,11 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnConfirmLicenseOperationCompleted(object arg) {
-			// When this.cs is null, the finished call's result and any error are discarded without
+			// When this.confirmLicenseCompleted is null, the finished call's result and any error are discarded without
 			// notice.
-			if ((this.cs != null)) {
+			if ((this.confirmLicenseCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cs(this, new ConfirmLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.confirmLicenseCompleted(this, new ConfirmLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -183,10 +183,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPConnectDeviceOperationCompleted(object arg) {
-			// A null this.ct means the connect result and any error are not reported.
-			if ((this.ct != null)) {
+			// A null this.poPConnectDeviceCompleted means the connect result and any error are not reported.
+			if ((this.poPConnectDeviceCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ct(this, new PoPConnectDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPConnectDeviceCompleted(this, new PoPConnectDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -227,10 +227,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPConfigureInstrumentOperationCompleted(object arg) {
-			// When this.cu is null, the configure result is dropped.
-			if ((this.cu != null)) {
+			// When this.poPConfigureInstrumentCompleted is null, the configure result is dropped.
+			if ((this.poPConfigureInstrumentCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cu(this, new PoPConfigureInstrumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPConfigureInstrumentCompleted(this, new PoPConfigureInstrumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -273,10 +273,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPGetDeviceEEPROMOperationCompleted(object arg) {
-			// A null this.cv means the read data and any error are not delivered.
-			if ((this.cv != null)) {
+			// A null this.poPGetDeviceEEPROMCompleted means the read data and any error are not delivered.
+			if ((this.poPGetDeviceEEPROMCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cv(this, new PoPGetDeviceEEPROMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPGetDeviceEEPROMCompleted(this, new PoPGetDeviceEEPROMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -315,10 +315,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnGetPoPConfigurationOperationCompleted(object arg) {
-			// When this.cw is null, the configuration reply is dropped.
-			if ((this.cw != null)) {
+			// When this.getPoPConfigurationCompleted is null, the configuration reply is dropped.
+			if ((this.getPoPConfigurationCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cw(this, new GetPoPConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getPoPConfigurationCompleted(this, new GetPoPConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -356,10 +356,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnGetPoPControlOperationCompleted(object arg) {
-			// A null this.cx means the control reply is dropped.
-			if ((this.cx != null)) {
+			// A null this.getPoPControlCompleted means the control reply is dropped.
+			if ((this.getPoPControlCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cx(this, new GetPoPControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getPoPControlCompleted(this, new GetPoPControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -397,10 +397,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnGetPoPStatusOperationCompleted(object arg) {
-			// A null this.cy means the status reply is dropped.
-			if ((this.cy != null)) {
+			// A null this.getPoPStatusCompleted means the status reply is dropped.
+			if ((this.getPoPStatusCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cy(this, new GetPoPStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getPoPStatusCompleted(this, new GetPoPStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -438,10 +438,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPMountDeviceOperationCompleted(object arg) {
-			// When this.cz is null, the mount result and any error are not reported.
-			if ((this.cz != null)) {
+			// When this.poPMountDeviceCompleted is null, the mount result and any error are not reported.
+			if ((this.poPMountDeviceCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cz(this, new PoPMountDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPMountDeviceCompleted(this, new PoPMountDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -482,10 +482,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPReleaseDeviceChannelOperationCompleted(object arg) {
-			// A null this.da means the release outcome is dropped.
-			if ((this.da != null)) {
+			// A null this.poPReleaseDeviceChannelCompleted means the release outcome is dropped.
+			if ((this.poPReleaseDeviceChannelCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.da(this, new PoPReleaseDeviceChannelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPReleaseDeviceChannelCompleted(this, new PoPReleaseDeviceChannelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 
@@ -527,10 +527,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
 
         private void OnPoPSetDeviceEEPROMOperationCompleted(object arg) {
-			// When this.db is null, the write outcome and any error are discarded.
-			if ((this.db != null)) {
+			// When this.poPSetDeviceEEPROMCompleted is null, the write outcome and any error are discarded.
+			if ((this.poPSetDeviceEEPROMCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.db(this, new PoPSetDeviceEEPROMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.poPSetDeviceEEPROMCompleted(this, new PoPSetDeviceEEPROMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
 

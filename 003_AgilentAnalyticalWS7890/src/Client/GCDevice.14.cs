@@ -201,12 +201,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// A null ef discards the prepare result and any error.
+        /// A null mSSPrepareSamplesCompleted discards the prepare result and any error.
         /// </summary>
         private void OnMSSPrepareSamplesOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.mSSPrepareSamplesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new MSSPrepareSamplesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mSSPrepareSamplesCompleted(this, new MSSPrepareSamplesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -23,170 +23,170 @@ namespace Agilent.Analytical.WS7890.Client {
 
         /// <remarks/>
         public event PoPXCDCompletedEventHandler PoPXCDCompleted {
-            add { InterlockedAddHandler(ref ax, value); }
-            remove { InterlockedRemoveHandler(ref ax, value); }
+            add { InterlockedAddHandler(ref poPXCDCompleted, value); }
+            remove { InterlockedRemoveHandler(ref poPXCDCompleted, value); }
         }
 
         /// <remarks/>
         public event PrepareCompletedEventHandler PrepareCompleted {
-            add { InterlockedAddHandler(ref ay, value); }
-            remove { InterlockedRemoveHandler(ref ay, value); }
+            add { InterlockedAddHandler(ref prepareCompleted, value); }
+            remove { InterlockedRemoveHandler(ref prepareCompleted, value); }
         }
 
         /// <remarks/>
         public event PrepareSamplesCompletedEventHandler PrepareSamplesCompleted {
-            add { InterlockedAddHandler(ref az, value); }
-            remove { InterlockedRemoveHandler(ref az, value); }
+            add { InterlockedAddHandler(ref prepareSamplesCompleted, value); }
+            remove { InterlockedRemoveHandler(ref prepareSamplesCompleted, value); }
         }
 
         /// <remarks/>
         public event ReadDisplayCompletedEventHandler ReadDisplayCompleted {
-            add { InterlockedAddHandler(ref ba, value); }
-            remove { InterlockedRemoveHandler(ref ba, value); }
+            add { InterlockedAddHandler(ref readDisplayCompleted, value); }
+            remove { InterlockedRemoveHandler(ref readDisplayCompleted, value); }
         }
 
         /// <remarks/>
         public event RebootCompletedEventHandler RebootCompleted {
-            add { InterlockedAddHandler(ref bb, value); }
-            remove { InterlockedRemoveHandler(ref bb, value); }
+            add { InterlockedAddHandler(ref rebootCompleted, value); }
+            remove { InterlockedRemoveHandler(ref rebootCompleted, value); }
         }
 
         /// <remarks/>
         public event ReleaseLicenseCompletedEventHandler ReleaseLicenseCompleted {
-            add { InterlockedAddHandler(ref bc, value); }
-            remove { InterlockedRemoveHandler(ref bc, value); }
+            add { InterlockedAddHandler(ref releaseLicenseCompleted, value); }
+            remove { InterlockedRemoveHandler(ref releaseLicenseCompleted, value); }
         }
 
         /// <remarks/>
         public event RemoveUserDefinedEMFCompletedEventHandler RemoveUserDefinedEMFCompleted {
-            add { InterlockedAddHandler(ref bd, value); }
-            remove { InterlockedRemoveHandler(ref bd, value); }
+            add { InterlockedAddHandler(ref removeUserDefinedEMFCompleted, value); }
+            remove { InterlockedRemoveHandler(ref removeUserDefinedEMFCompleted, value); }
         }
 
         /// <remarks/>
         public event RequestLicenseCompletedEventHandler RequestLicenseCompleted {
-            add { InterlockedAddHandler(ref be, value); }
-            remove { InterlockedRemoveHandler(ref be, value); }
+            add { InterlockedAddHandler(ref requestLicenseCompleted, value); }
+            remove { InterlockedRemoveHandler(ref requestLicenseCompleted, value); }
         }
 
         /// <remarks/>
         public event ResetEMFCompletedEventHandler ResetEMFCompleted {
-            add { InterlockedAddHandler(ref bf, value); }
-            remove { InterlockedRemoveHandler(ref bf, value); }
+            add { InterlockedAddHandler(ref resetEMFCompleted, value); }
+            remove { InterlockedRemoveHandler(ref resetEMFCompleted, value); }
         }
 
         /// <remarks/>
         public event SendKeystrokesCompletedEventHandler SendKeystrokesCompleted {
-            add { InterlockedAddHandler(ref bg, value); }
-            remove { InterlockedRemoveHandler(ref bg, value); }
+            add { InterlockedAddHandler(ref sendKeystrokesCompleted, value); }
+            remove { InterlockedRemoveHandler(ref sendKeystrokesCompleted, value); }
         }
 
         /// <remarks/>
         public event SetAnalogOutInfoCompletedEventHandler SetAnalogOutInfoCompleted {
-            add { InterlockedAddHandler(ref bh, value); }
-            remove { InterlockedRemoveHandler(ref bh, value); }
+            add { InterlockedAddHandler(ref setAnalogOutInfoCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setAnalogOutInfoCompleted, value); }
         }
 
         /// <remarks/>
         public event SetClockCompletedEventHandler SetClockCompleted {
-            add { InterlockedAddHandler(ref bi, value); }
-            remove { InterlockedRemoveHandler(ref bi, value); }
+            add { InterlockedAddHandler(ref setClockCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setClockCompleted, value); }
         }
 
         /// <remarks/>
         public event SetColumnCalibrationCompletedEventHandler SetColumnCalibrationCompleted {
-            add { InterlockedAddHandler(ref bj, value); }
-            remove { InterlockedRemoveHandler(ref bj, value); }
+            add { InterlockedAddHandler(ref setColumnCalibrationCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setColumnCalibrationCompleted, value); }
         }
 
         /// <remarks/>
         public event SetColumnInfoCompletedEventHandler SetColumnInfoCompleted {
-            add { InterlockedAddHandler(ref bk, value); }
-            remove { InterlockedRemoveHandler(ref bk, value); }
+            add { InterlockedAddHandler(ref setColumnInfoCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setColumnInfoCompleted, value); }
         }
 
         /// <remarks/>
         public event SetCPFLabelCompletedEventHandler SetCPFLabelCompleted {
-            add { InterlockedAddHandler(ref bl, value); }
-            remove { InterlockedRemoveHandler(ref bl, value); }
+            add { InterlockedAddHandler(ref setCPFLabelCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setCPFLabelCompleted, value); }
         }
 
         /// <remarks/>
         public event SetDefaultThresholdCompletedEventHandler SetDefaultThresholdCompleted {
-            add { InterlockedAddHandler(ref bm, value); }
-            remove { InterlockedRemoveHandler(ref bm, value); }
+            add { InterlockedAddHandler(ref setDefaultThresholdCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setDefaultThresholdCompleted, value); }
         }
 
         /// <remarks/>
         public event SetEMFCompletedEventHandler SetEMFCompleted {
-            add { InterlockedAddHandler(ref bn, value); }
-            remove { InterlockedRemoveHandler(ref bn, value); }
+            add { InterlockedAddHandler(ref setEMFCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setEMFCompleted, value); }
         }
 
         /// <remarks/>
         public event SetEMF_ErrorThresholdCompletedEventHandler SetEMF_ErrorThresholdCompleted {
-            add { InterlockedAddHandler(ref bo, value); }
-            remove { InterlockedRemoveHandler(ref bo, value); }
+            add { InterlockedAddHandler(ref setEMF_ErrorThresholdCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setEMF_ErrorThresholdCompleted, value); }
         }
 
         /// <remarks/>
         public event SetEMF_StatusCompletedEventHandler SetEMF_StatusCompleted {
-            add { InterlockedAddHandler(ref bp, value); }
-            remove { InterlockedRemoveHandler(ref bp, value); }
+            add { InterlockedAddHandler(ref setEMF_StatusCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setEMF_StatusCompleted, value); }
         }
 
         /// <remarks/>
         public event SetEMF_WarningThresholdCompletedEventHandler SetEMF_WarningThresholdCompleted {
-            add { InterlockedAddHandler(ref bq, value); }
-            remove { InterlockedRemoveHandler(ref bq, value); }
+            add { InterlockedAddHandler(ref setEMF_WarningThresholdCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setEMF_WarningThresholdCompleted, value); }
         }
 
         /// <remarks/>
         public event SetHeadspaceCompletedEventHandler SetHeadspaceCompleted {
-            add { InterlockedAddHandler(ref br, value); }
-            remove { InterlockedRemoveHandler(ref br, value); }
+            add { InterlockedAddHandler(ref setHeadspaceCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setHeadspaceCompleted, value); }
         }
 
         /// <remarks/>
         public event SetHostReadinessCompletedEventHandler SetHostReadinessCompleted {
-            add { InterlockedAddHandler(ref bs, value); }
-            remove { InterlockedRemoveHandler(ref bs, value); }
+            add { InterlockedAddHandler(ref setHostReadinessCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setHostReadinessCompleted, value); }
         }
 
         /// <remarks/>
         public event SetHydrogenSensorInfoCompletedEventHandler SetHydrogenSensorInfoCompleted {
-            add { InterlockedAddHandler(ref bt, value); }
-            remove { InterlockedRemoveHandler(ref bt, value); }
+            add { InterlockedAddHandler(ref setHydrogenSensorInfoCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setHydrogenSensorInfoCompleted, value); }
         }
 
         /// <remarks/>
         public event SetInjectionSourceCompletedEventHandler SetInjectionSourceCompleted {
-            add { InterlockedAddHandler(ref bu, value); }
-            remove { InterlockedRemoveHandler(ref bu, value); }
+            add { InterlockedAddHandler(ref setInjectionSourceCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setInjectionSourceCompleted, value); }
         }
 
         /// <remarks/>
         public event SetInstrumentScheduleCompletedEventHandler SetInstrumentScheduleCompleted {
-            add { InterlockedAddHandler(ref bv, value); }
-            remove { InterlockedRemoveHandler(ref bv, value); }
+            add { InterlockedAddHandler(ref setInstrumentScheduleCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setInstrumentScheduleCompleted, value); }
         }
 
         /// <remarks/>
         public event SetKeyboardLockCompletedEventHandler SetKeyboardLockCompleted {
-            add { InterlockedAddHandler(ref bw, value); }
-            remove { InterlockedRemoveHandler(ref bw, value); }
+            add { InterlockedAddHandler(ref setKeyboardLockCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setKeyboardLockCompleted, value); }
         }
 
         /// <remarks/>
         public event SetLinerInfoCompletedEventHandler SetLinerInfoCompleted {
-            add { InterlockedAddHandler(ref bx, value); }
-            remove { InterlockedRemoveHandler(ref bx, value); }
+            add { InterlockedAddHandler(ref setLinerInfoCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setLinerInfoCompleted, value); }
         }
 
         /// <remarks/>
         public event SetLocalClockCompletedEventHandler SetLocalClockCompleted {
-            add { InterlockedAddHandler(ref bz, value); }
-            remove { InterlockedRemoveHandler(ref bz, value); }
+            add { InterlockedAddHandler(ref setLocalClockCompleted, value); }
+            remove { InterlockedRemoveHandler(ref setLocalClockCompleted, value); }
         }
     }
 }

@@ -11,15 +11,15 @@ namespace Agilent.Analytical.WS7890.Client {
 		/// <remarks/>
 		public event SetMethodCompletedEventHandler SetMethodCompleted {
 			add {
-				// Delegate.Combine returns value itself when ca is null, so the first subscriber
-				// needs no special case. A null value leaves ca unchanged.
-				this.ca = ((SetMethodCompletedEventHandler)(System.Delegate.Combine(this.ca, value)));
+				// Delegate.Combine returns value itself when setMethodCompleted is null, so the first subscriber
+				// needs no special case. A null value leaves setMethodCompleted unchanged.
+				this.setMethodCompleted = ((SetMethodCompletedEventHandler)(System.Delegate.Combine(this.setMethodCompleted, value)));
 			}
 			remove {
 				// Delegate.Remove returns null once the last handler is gone, and the cast of null
-				// succeeds. Removing a handler that was never added leaves ca unchanged and throws
+				// succeeds. Removing a handler that was never added leaves setMethodCompleted unchanged and throws
 				// nothing.
-				this.ca = ((SetMethodCompletedEventHandler)(System.Delegate.Remove(this.ca, value)));
+				this.setMethodCompleted = ((SetMethodCompletedEventHandler)(System.Delegate.Remove(this.setMethodCompleted, value)));
 			}
 		}
         
@@ -28,12 +28,12 @@ namespace Agilent.Analytical.WS7890.Client {
 			add {
 				// Adding the same handler twice puts two entries in the invocation list, so it
 				// runs twice for one completion. Each remove takes off only one entry.
-				this.cb = ((SetMethodPlusCompletedEventHandler)(System.Delegate.Combine(this.cb, value)));
+				this.setMethodPlusCompleted = ((SetMethodPlusCompletedEventHandler)(System.Delegate.Combine(this.setMethodPlusCompleted, value)));
 			}
 			remove {
 				// When a handler appears more than once, Remove takes off its last occurrence.
-				// Earlier copies stay in cb.
-				this.cb = ((SetMethodPlusCompletedEventHandler)(System.Delegate.Remove(this.cb, value)));
+				// Earlier copies stay in setMethodPlusCompleted.
+				this.setMethodPlusCompleted = ((SetMethodPlusCompletedEventHandler)(System.Delegate.Remove(this.setMethodPlusCompleted, value)));
 			}
 		}
         
@@ -41,24 +41,24 @@ namespace Agilent.Analytical.WS7890.Client {
 		public event SetMSDCompletedEventHandler SetMSDCompleted {
 			add {
 				// Combine builds a new delegate rather than changing the existing one. A copy of
-				// cc taken before this add still holds the old invocation list.
-				this.cc = ((SetMSDCompletedEventHandler)(System.Delegate.Combine(this.cc, value)));
+				// setMSDCompleted taken before this add still holds the old invocation list.
+				this.setMSDCompleted = ((SetMSDCompletedEventHandler)(System.Delegate.Combine(this.setMSDCompleted, value)));
 			}
 			remove {
 				// The cast must name the same delegate type as the event. Delegate.Remove returns
 				// the base Delegate type, so without the cast the result could not be stored in
-				// cc.
-				this.cc = ((SetMSDCompletedEventHandler)(System.Delegate.Remove(this.cc, value)));
+				// setMSDCompleted.
+				this.setMSDCompleted = ((SetMSDCompletedEventHandler)(System.Delegate.Remove(this.setMSDCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SetNetworkHostNameCompletedEventHandler SetNetworkHostNameCompleted {
 			add {
-				this.cd = ((SetNetworkHostNameCompletedEventHandler)(System.Delegate.Combine(this.cd, value)));
+				this.setNetworkHostNameCompleted = ((SetNetworkHostNameCompletedEventHandler)(System.Delegate.Combine(this.setNetworkHostNameCompleted, value)));
 			}
 			remove {
-				this.cd = ((SetNetworkHostNameCompletedEventHandler)(System.Delegate.Remove(this.cd, value)));
+				this.setNetworkHostNameCompleted = ((SetNetworkHostNameCompletedEventHandler)(System.Delegate.Remove(this.setNetworkHostNameCompleted, value)));
 			}
 		}
         
@@ -66,117 +66,117 @@ namespace Agilent.Analytical.WS7890.Client {
 		public event SetSleepHoldCompletedEventHandler SetSleepHoldCompleted {
 			add {
 				// Handlers run in the order they were added, because Combine appends value to the
-				// end of the invocation list in ce.
-				this.ce = ((SetSleepHoldCompletedEventHandler)(System.Delegate.Combine(this.ce, value)));
+				// end of the invocation list in setSleepHoldCompleted.
+				this.setSleepHoldCompleted = ((SetSleepHoldCompletedEventHandler)(System.Delegate.Combine(this.setSleepHoldCompleted, value)));
 			}
 			remove {
 				// Removal matches on both target and method. A new lambda with the same body as
-				// the one added does not match, so ce keeps the original handler.
-				this.ce = ((SetSleepHoldCompletedEventHandler)(System.Delegate.Remove(this.ce, value)));
+				// the one added does not match, so setSleepHoldCompleted keeps the original handler.
+				this.setSleepHoldCompleted = ((SetSleepHoldCompletedEventHandler)(System.Delegate.Remove(this.setSleepHoldCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SetSyringeInfoCompletedEventHandler SetSyringeInfoCompleted {
 			add {
-				this.cf = ((SetSyringeInfoCompletedEventHandler)(System.Delegate.Combine(this.cf, value)));
+				this.setSyringeInfoCompleted = ((SetSyringeInfoCompletedEventHandler)(System.Delegate.Combine(this.setSyringeInfoCompleted, value)));
 			}
 			remove {
-				this.cf = ((SetSyringeInfoCompletedEventHandler)(System.Delegate.Remove(this.cf, value)));
+				this.setSyringeInfoCompleted = ((SetSyringeInfoCompletedEventHandler)(System.Delegate.Remove(this.setSyringeInfoCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SetUserConfigurationCompletedEventHandler SetUserConfigurationCompleted {
 			add {
-				this.cg = ((SetUserConfigurationCompletedEventHandler)(System.Delegate.Combine(this.cg, value)));
+				this.setUserConfigurationCompleted = ((SetUserConfigurationCompletedEventHandler)(System.Delegate.Combine(this.setUserConfigurationCompleted, value)));
 			}
 			remove {
-				this.cg = ((SetUserConfigurationCompletedEventHandler)(System.Delegate.Remove(this.cg, value)));
+				this.setUserConfigurationCompleted = ((SetUserConfigurationCompletedEventHandler)(System.Delegate.Remove(this.setUserConfigurationCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SetValveStatusCompletedEventHandler SetValveStatusCompleted {
 			add {
-				this.ch = ((SetValveStatusCompletedEventHandler)(System.Delegate.Combine(this.ch, value)));
+				this.setValveStatusCompleted = ((SetValveStatusCompletedEventHandler)(System.Delegate.Combine(this.setValveStatusCompleted, value)));
 			}
 			remove {
-				this.ch = ((SetValveStatusCompletedEventHandler)(System.Delegate.Remove(this.ch, value)));
+				this.setValveStatusCompleted = ((SetValveStatusCompletedEventHandler)(System.Delegate.Remove(this.setValveStatusCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SleepCompletedEventHandler SleepCompleted {
 			add {
-				this.ci = ((SleepCompletedEventHandler)(System.Delegate.Combine(this.ci, value)));
+				this.sleepCompleted = ((SleepCompletedEventHandler)(System.Delegate.Combine(this.sleepCompleted, value)));
 			}
 			remove {
-				this.ci = ((SleepCompletedEventHandler)(System.Delegate.Remove(this.ci, value)));
+				this.sleepCompleted = ((SleepCompletedEventHandler)(System.Delegate.Remove(this.sleepCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event StartCompletedEventHandler StartCompleted {
 			add {
-				// Combine and the assignment to cj are two separate steps with no lock around
+				// Combine and the assignment to startCompleted are two separate steps with no lock around
 				// them. Subscribing at the same moment from two threads can therefore drop one of
 				// the two handlers.
-				this.cj = ((StartCompletedEventHandler)(System.Delegate.Combine(this.cj, value)));
+				this.startCompleted = ((StartCompletedEventHandler)(System.Delegate.Combine(this.startCompleted, value)));
 			}
 			remove {
-				// Once every handler is removed, cj is null again and no longer an empty list.
-				this.cj = ((StartCompletedEventHandler)(System.Delegate.Remove(this.cj, value)));
+				// Once every handler is removed, startCompleted is null again and no longer an empty list.
+				this.startCompleted = ((StartCompletedEventHandler)(System.Delegate.Remove(this.startCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event StopCompletedEventHandler StopCompleted {
 			add {
-				this.ck = ((StopCompletedEventHandler)(System.Delegate.Combine(this.ck, value)));
+				this.stopCompleted = ((StopCompletedEventHandler)(System.Delegate.Combine(this.stopCompleted, value)));
 			}
 			remove {
-				this.ck = ((StopCompletedEventHandler)(System.Delegate.Remove(this.ck, value)));
+				this.stopCompleted = ((StopCompletedEventHandler)(System.Delegate.Remove(this.stopCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SubscribeToDataCompletedEventHandler SubscribeToDataCompleted {
 			add {
-				this.cl = ((SubscribeToDataCompletedEventHandler)(System.Delegate.Combine(this.cl, value)));
+				this.subscribeToDataCompleted = ((SubscribeToDataCompletedEventHandler)(System.Delegate.Combine(this.subscribeToDataCompleted, value)));
 			}
 			remove {
-				this.cl = ((SubscribeToDataCompletedEventHandler)(System.Delegate.Remove(this.cl, value)));
+				this.subscribeToDataCompleted = ((SubscribeToDataCompletedEventHandler)(System.Delegate.Remove(this.subscribeToDataCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event SubscribeToEventsCompletedEventHandler SubscribeToEventsCompleted {
 			add {
-				this.cm = ((SubscribeToEventsCompletedEventHandler)(System.Delegate.Combine(this.cm, value)));
+				this.subscribeToEventsCompleted = ((SubscribeToEventsCompletedEventHandler)(System.Delegate.Combine(this.subscribeToEventsCompleted, value)));
 			}
 			remove {
-				this.cm = ((SubscribeToEventsCompletedEventHandler)(System.Delegate.Remove(this.cm, value)));
+				this.subscribeToEventsCompleted = ((SubscribeToEventsCompletedEventHandler)(System.Delegate.Remove(this.subscribeToEventsCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event WakeupCompletedEventHandler WakeupCompleted {
 			add {
-				this.cn = ((WakeupCompletedEventHandler)(System.Delegate.Combine(this.cn, value)));
+				this.wakeupCompleted = ((WakeupCompletedEventHandler)(System.Delegate.Combine(this.wakeupCompleted, value)));
 			}
 			remove {
-				this.cn = ((WakeupCompletedEventHandler)(System.Delegate.Remove(this.cn, value)));
+				this.wakeupCompleted = ((WakeupCompletedEventHandler)(System.Delegate.Remove(this.wakeupCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event WriteDisplayCompletedEventHandler WriteDisplayCompleted {
 			add {
-				this.co = ((WriteDisplayCompletedEventHandler)(System.Delegate.Combine(this.co, value)));
+				this.writeDisplayCompleted = ((WriteDisplayCompletedEventHandler)(System.Delegate.Combine(this.writeDisplayCompleted, value)));
 			}
 			remove {
-				this.co = ((WriteDisplayCompletedEventHandler)(System.Delegate.Remove(this.co, value)));
+				this.writeDisplayCompleted = ((WriteDisplayCompletedEventHandler)(System.Delegate.Remove(this.writeDisplayCompleted, value)));
 			}
 		}
         
@@ -184,21 +184,21 @@ namespace Agilent.Analytical.WS7890.Client {
 		public event AdjustNPDBeadCompletedEventHandler AdjustNPDBeadCompleted {
 			add {
 				// If value combines several delegates, Combine appends all of them. Remove drops
-				// them only when that same sequence appears in order in cp.
-				this.cp = ((AdjustNPDBeadCompletedEventHandler)(System.Delegate.Combine(this.cp, value)));
+				// them only when that same sequence appears in order in adjustNPDBeadCompleted.
+				this.adjustNPDBeadCompleted = ((AdjustNPDBeadCompletedEventHandler)(System.Delegate.Combine(this.adjustNPDBeadCompleted, value)));
 			}
 			remove {
-				this.cp = ((AdjustNPDBeadCompletedEventHandler)(System.Delegate.Remove(this.cp, value)));
+				this.adjustNPDBeadCompleted = ((AdjustNPDBeadCompletedEventHandler)(System.Delegate.Remove(this.adjustNPDBeadCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event BarcodeVialCompletedEventHandler BarcodeVialCompleted {
 			add {
-				this.cq = ((BarcodeVialCompletedEventHandler)(System.Delegate.Combine(this.cq, value)));
+				this.barcodeVialCompleted = ((BarcodeVialCompletedEventHandler)(System.Delegate.Combine(this.barcodeVialCompleted, value)));
 			}
 			remove {
-				this.cq = ((BarcodeVialCompletedEventHandler)(System.Delegate.Remove(this.cq, value)));
+				this.barcodeVialCompleted = ((BarcodeVialCompletedEventHandler)(System.Delegate.Remove(this.barcodeVialCompleted, value)));
 			}
 		}
         
@@ -208,100 +208,100 @@ namespace Agilent.Analytical.WS7890.Client {
 				// The add and remove bodies differ only in the field and the delegate type.
 				// Pairing an add on one field with a remove on another would leave handlers that
 				// can never be removed.
-				this.cr = ((ChallengeLicenseCompletedEventHandler)(System.Delegate.Combine(this.cr, value)));
+				this.challengeLicenseCompleted = ((ChallengeLicenseCompletedEventHandler)(System.Delegate.Combine(this.challengeLicenseCompleted, value)));
 			}
 			remove {
-				this.cr = ((ChallengeLicenseCompletedEventHandler)(System.Delegate.Remove(this.cr, value)));
+				this.challengeLicenseCompleted = ((ChallengeLicenseCompletedEventHandler)(System.Delegate.Remove(this.challengeLicenseCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event ConfirmLicenseCompletedEventHandler ConfirmLicenseCompleted {
 			add {
-				this.cs = ((ConfirmLicenseCompletedEventHandler)(System.Delegate.Combine(this.cs, value)));
+				this.confirmLicenseCompleted = ((ConfirmLicenseCompletedEventHandler)(System.Delegate.Combine(this.confirmLicenseCompleted, value)));
 			}
 			remove {
-				this.cs = ((ConfirmLicenseCompletedEventHandler)(System.Delegate.Remove(this.cs, value)));
+				this.confirmLicenseCompleted = ((ConfirmLicenseCompletedEventHandler)(System.Delegate.Remove(this.confirmLicenseCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event PoPConnectDeviceCompletedEventHandler PoPConnectDeviceCompleted {
 			add {
-				this.ct = ((PoPConnectDeviceCompletedEventHandler)(System.Delegate.Combine(this.ct, value)));
+				this.poPConnectDeviceCompleted = ((PoPConnectDeviceCompletedEventHandler)(System.Delegate.Combine(this.poPConnectDeviceCompleted, value)));
 			}
 			remove {
-				this.ct = ((PoPConnectDeviceCompletedEventHandler)(System.Delegate.Remove(this.ct, value)));
+				this.poPConnectDeviceCompleted = ((PoPConnectDeviceCompletedEventHandler)(System.Delegate.Remove(this.poPConnectDeviceCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event PoPConfigureInstrumentCompletedEventHandler PoPConfigureInstrumentCompleted {
 			add {
-				this.cu = ((PoPConfigureInstrumentCompletedEventHandler)(System.Delegate.Combine(this.cu, value)));
+				this.poPConfigureInstrumentCompleted = ((PoPConfigureInstrumentCompletedEventHandler)(System.Delegate.Combine(this.poPConfigureInstrumentCompleted, value)));
 			}
 			remove {
-				this.cu = ((PoPConfigureInstrumentCompletedEventHandler)(System.Delegate.Remove(this.cu, value)));
+				this.poPConfigureInstrumentCompleted = ((PoPConfigureInstrumentCompletedEventHandler)(System.Delegate.Remove(this.poPConfigureInstrumentCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event PoPGetDeviceEEPROMCompletedEventHandler PoPGetDeviceEEPROMCompleted {
 			add {
-				this.cv = ((PoPGetDeviceEEPROMCompletedEventHandler)(System.Delegate.Combine(this.cv, value)));
+				this.poPGetDeviceEEPROMCompleted = ((PoPGetDeviceEEPROMCompletedEventHandler)(System.Delegate.Combine(this.poPGetDeviceEEPROMCompleted, value)));
 			}
 			remove {
-				this.cv = ((PoPGetDeviceEEPROMCompletedEventHandler)(System.Delegate.Remove(this.cv, value)));
+				this.poPGetDeviceEEPROMCompleted = ((PoPGetDeviceEEPROMCompletedEventHandler)(System.Delegate.Remove(this.poPGetDeviceEEPROMCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event GetPoPConfigurationCompletedEventHandler GetPoPConfigurationCompleted {
 			add {
-				this.cw = ((GetPoPConfigurationCompletedEventHandler)(System.Delegate.Combine(this.cw, value)));
+				this.getPoPConfigurationCompleted = ((GetPoPConfigurationCompletedEventHandler)(System.Delegate.Combine(this.getPoPConfigurationCompleted, value)));
 			}
 			remove {
-				this.cw = ((GetPoPConfigurationCompletedEventHandler)(System.Delegate.Remove(this.cw, value)));
+				this.getPoPConfigurationCompleted = ((GetPoPConfigurationCompletedEventHandler)(System.Delegate.Remove(this.getPoPConfigurationCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event GetPoPControlCompletedEventHandler GetPoPControlCompleted {
 			add {
-				this.cx = ((GetPoPControlCompletedEventHandler)(System.Delegate.Combine(this.cx, value)));
+				this.getPoPControlCompleted = ((GetPoPControlCompletedEventHandler)(System.Delegate.Combine(this.getPoPControlCompleted, value)));
 			}
 			remove {
-				this.cx = ((GetPoPControlCompletedEventHandler)(System.Delegate.Remove(this.cx, value)));
+				this.getPoPControlCompleted = ((GetPoPControlCompletedEventHandler)(System.Delegate.Remove(this.getPoPControlCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event GetPoPStatusCompletedEventHandler GetPoPStatusCompleted {
 			add {
-				this.cy = ((GetPoPStatusCompletedEventHandler)(System.Delegate.Combine(this.cy, value)));
+				this.getPoPStatusCompleted = ((GetPoPStatusCompletedEventHandler)(System.Delegate.Combine(this.getPoPStatusCompleted, value)));
 			}
 			remove {
-				this.cy = ((GetPoPStatusCompletedEventHandler)(System.Delegate.Remove(this.cy, value)));
+				this.getPoPStatusCompleted = ((GetPoPStatusCompletedEventHandler)(System.Delegate.Remove(this.getPoPStatusCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event PoPMountDeviceCompletedEventHandler PoPMountDeviceCompleted {
 			add {
-				this.cz = ((PoPMountDeviceCompletedEventHandler)(System.Delegate.Combine(this.cz, value)));
+				this.poPMountDeviceCompleted = ((PoPMountDeviceCompletedEventHandler)(System.Delegate.Combine(this.poPMountDeviceCompleted, value)));
 			}
 			remove {
-				this.cz = ((PoPMountDeviceCompletedEventHandler)(System.Delegate.Remove(this.cz, value)));
+				this.poPMountDeviceCompleted = ((PoPMountDeviceCompletedEventHandler)(System.Delegate.Remove(this.poPMountDeviceCompleted, value)));
 			}
 		}
         
 		/// <remarks/>
 		public event PoPReleaseDeviceChannelCompletedEventHandler PoPReleaseDeviceChannelCompleted {
 			add {
-				this.da = ((PoPReleaseDeviceChannelCompletedEventHandler)(System.Delegate.Combine(this.da, value)));
+				this.poPReleaseDeviceChannelCompleted = ((PoPReleaseDeviceChannelCompletedEventHandler)(System.Delegate.Combine(this.poPReleaseDeviceChannelCompleted, value)));
 			}
 			remove {
-				this.da = ((PoPReleaseDeviceChannelCompletedEventHandler)(System.Delegate.Remove(this.da, value)));
+				this.poPReleaseDeviceChannelCompleted = ((PoPReleaseDeviceChannelCompletedEventHandler)(System.Delegate.Remove(this.poPReleaseDeviceChannelCompleted, value)));
 			}
 		}
         
@@ -310,10 +310,10 @@ namespace Agilent.Analytical.WS7890.Client {
 			add {
 				// The events are listed without grouping, so each one relies only on its own
 				// field. Reordering these blocks does not change behaviour.
-				this.db = ((PoPSetDeviceEEPROMCompletedEventHandler)(System.Delegate.Combine(this.db, value)));
+				this.poPSetDeviceEEPROMCompleted = ((PoPSetDeviceEEPROMCompletedEventHandler)(System.Delegate.Combine(this.poPSetDeviceEEPROMCompleted, value)));
 			}
 			remove {
-				this.db = ((PoPSetDeviceEEPROMCompletedEventHandler)(System.Delegate.Remove(this.db, value)));
+				this.poPSetDeviceEEPROMCompleted = ((PoPSetDeviceEEPROMCompletedEventHandler)(System.Delegate.Remove(this.poPSetDeviceEEPROMCompleted, value)));
 			}
 		}
     }

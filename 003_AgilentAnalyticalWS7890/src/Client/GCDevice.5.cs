@@ -12,13 +12,13 @@ namespace Agilent.Analytical.WS7890.Client {
         
         /// <remarks/>
         public event MSSPrepareSamplesCompletedEventHandler MSSPrepareSamplesCompleted {
-            // Subscribing takes no lock. The new list is built from a snapshot of ef and is stored
-            // only if ef still holds that snapshot, so two threads adding at the same moment
+            // Subscribing takes no lock. The new list is built from a snapshot of mSSPrepareSamplesCompleted and is stored
+            // only if mSSPrepareSamplesCompleted still holds that snapshot, so two threads adding at the same moment
             // cannot drop each other's handler.
             add {
-                MSSPrepareSamplesCompletedEventHandler handler = this.ef;
+                MSSPrepareSamplesCompletedEventHandler handler = this.mSSPrepareSamplesCompleted;
                 MSSPrepareSamplesCompletedEventHandler handler2;
-                // This loop retries until no other add or remove slipped in between reading ef and
+                // This loop retries until no other add or remove slipped in between reading mSSPrepareSamplesCompleted and
                 // the swap. Each pass rebuilds from the newest list.
                 do
                 {
@@ -26,19 +26,19 @@ namespace Agilent.Analytical.WS7890.Client {
                     // Combine with a null list yields value itself, so the first subscriber
                     // becomes the whole list. A null value leaves the list unchanged.
                     MSSPrepareSamplesCompletedEventHandler handler3 = (MSSPrepareSamplesCompletedEventHandler)System.Delegate.Combine(handler2, value);
-                    // CompareExchange returns what ef held before the call, and that equals the
+                    // CompareExchange returns what mSSPrepareSamplesCompleted held before the call, and that equals the
                     // snapshot only if the swap happened. The loop test compares references
                     // through object casts because the delegate == operator compares invocation
                     // lists by content. A content-equal but different instance could then end the
                     // loop without a swap and lose the change.
-                    handler = System.Threading.Interlocked.CompareExchange<MSSPrepareSamplesCompletedEventHandler>(ref this.ef, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<MSSPrepareSamplesCompletedEventHandler>(ref this.mSSPrepareSamplesCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             // This uses the same lock-free swap as add, so an add and a remove racing each other
             // both take effect.
             remove {
-                MSSPrepareSamplesCompletedEventHandler handler = this.ef;
+                MSSPrepareSamplesCompletedEventHandler handler = this.mSSPrepareSamplesCompleted;
                 MSSPrepareSamplesCompletedEventHandler handler2;
                 do
                 {
@@ -47,7 +47,7 @@ namespace Agilent.Analytical.WS7890.Client {
                     // A leaves A, B. Removing a handler that is not subscribed returns the list
                     // unchanged, and removing the only one leaves null.
                     MSSPrepareSamplesCompletedEventHandler handler3 = (MSSPrepareSamplesCompletedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<MSSPrepareSamplesCompletedEventHandler>(ref this.ef, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<MSSPrepareSamplesCompletedEventHandler>(ref this.mSSPrepareSamplesCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }

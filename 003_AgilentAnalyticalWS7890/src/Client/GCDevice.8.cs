@@ -76,15 +76,15 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnResetEMFOperationCompleted(object arg)
         {
-            // When bf is null the completion is dropped. The result, any Error and the cancelled
+            // When resetEMFCompleted is null the completion is dropped. The result, any Error and the cancelled
             // flag never reach the caller.
-            if ((this.bf != null))
+            if ((this.resetEMFCompleted != null))
             {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs. Error, Cancelled and UserState are passed on
                 // unchanged, so callers must check Error before using the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new ResetEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetEMFCompleted(this, new ResetEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -136,10 +136,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSendKeystrokesOperationCompleted(object arg)
         {
-            if ((this.bg != null))
+            if ((this.sendKeystrokesCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new SendKeystrokesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendKeystrokesCompleted(this, new SendKeystrokesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -188,10 +188,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetAnalogOutInfoOperationCompleted(object arg)
         {
-            if ((this.bh != null))
+            if ((this.setAnalogOutInfoCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new SetAnalogOutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAnalogOutInfoCompleted(this, new SetAnalogOutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -243,10 +243,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetClockOperationCompleted(object arg)
         {
-            if ((this.bi != null))
+            if ((this.setClockCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new SetClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setClockCompleted(this, new SetClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -299,10 +299,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetColumnCalibrationOperationCompleted(object arg)
         {
-            if ((this.bj != null))
+            if ((this.setColumnCalibrationCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new SetColumnCalibrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setColumnCalibrationCompleted(this, new SetColumnCalibrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,10 +346,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetColumnInfoOperationCompleted(object arg)
         {
-            if ((this.bk != null))
+            if ((this.setColumnInfoCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new SetColumnInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setColumnInfoCompleted(this, new SetColumnInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -397,10 +397,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetCPFLabelOperationCompleted(object arg)
         {
-            if ((this.bl != null))
+            if ((this.setCPFLabelCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new SetCPFLabelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCPFLabelCompleted(this, new SetCPFLabelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -448,10 +448,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetDefaultThresholdOperationCompleted(object arg)
         {
-            if ((this.bm != null))
+            if ((this.setDefaultThresholdCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new SetDefaultThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDefaultThresholdCompleted(this, new SetDefaultThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -499,10 +499,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetEMFOperationCompleted(object arg)
         {
-            if ((this.bn != null))
+            if ((this.setEMFCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new SetEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setEMFCompleted(this, new SetEMFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -553,10 +553,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetEMF_ErrorThresholdOperationCompleted(object arg)
         {
-            if ((this.bo != null))
+            if ((this.setEMF_ErrorThresholdCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new SetEMF_ErrorThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setEMF_ErrorThresholdCompleted(this, new SetEMF_ErrorThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -604,10 +604,10 @@ namespace Agilent.Analytical.WS7890.Client
 
         private void OnSetEMF_StatusOperationCompleted(object arg)
         {
-            if ((this.bp != null))
+            if ((this.setEMF_StatusCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new SetEMF_StatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setEMF_StatusCompleted(this, new SetEMF_StatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -9,13 +9,13 @@ namespace Agilent.Analytical.WS7890.Client {
     public partial class GCDevice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// Runs in the context captured when the call was started. When bq is null, the result and
+        /// Runs in the context captured when the call was started. When setEMF_WarningThresholdCompleted is null, the result and
         /// any Error are dropped without being reported.
         /// </summary>
         private void OnSetEMF_WarningThresholdOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.setEMF_WarningThresholdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new SetEMF_WarningThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setEMF_WarningThresholdCompleted(this, new SetEMF_WarningThresholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -76,13 +76,13 @@ namespace Agilent.Analytical.WS7890.Client {
 
         /// <summary>
         /// Runs in the context captured by InvokeAsync. Errors and cancellation arrive inside the
-        /// event args instead of being thrown. When br is null, the outcome, including any Error,
+        /// event args instead of being thrown. When setHeadspaceCompleted is null, the outcome, including any Error,
         /// is dropped without being reported.
         /// </summary>
         private void OnSetHeadspaceOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.setHeadspaceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new SetHeadspaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setHeadspaceCompleted(this, new SetHeadspaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,12 +130,12 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         /// <summary>
-        /// When bs is null, the completion, including any Error, is not reported.
+        /// When setHostReadinessCompleted is null, the completion, including any Error, is not reported.
         /// </summary>
         private void OnSetHostReadinessOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.setHostReadinessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new SetHostReadinessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setHostReadinessCompleted(this, new SetHostReadinessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,10 +182,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetHydrogenSensorInfoOperationCompleted(object arg) {
-            // When bt is null, the completion is dropped, including any Error.
-            if ((this.bt != null)) {
+            // When setHydrogenSensorInfoCompleted is null, the completion is dropped, including any Error.
+            if ((this.setHydrogenSensorInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new SetHydrogenSensorInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setHydrogenSensorInfoCompleted(this, new SetHydrogenSensorInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,10 +234,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetInjectionSourceOperationCompleted(object arg) {
-            // When bu is null, the bool result and any Error are not reported.
-            if ((this.bu != null)) {
+            // When setInjectionSourceCompleted is null, the bool result and any Error are not reported.
+            if ((this.setInjectionSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new SetInjectionSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setInjectionSourceCompleted(this, new SetInjectionSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,10 +286,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetInstrumentScheduleOperationCompleted(object arg) {
-            // When bv is null, the completion is dropped, including any Error.
-            if ((this.bv != null)) {
+            // When setInstrumentScheduleCompleted is null, the completion is dropped, including any Error.
+            if ((this.setInstrumentScheduleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new SetInstrumentScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setInstrumentScheduleCompleted(this, new SetInstrumentScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,10 +333,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetKeyboardLockOperationCompleted(object arg) {
-            // When bw is null, the completion is not reported.
-            if ((this.bw != null)) {
+            // When setKeyboardLockCompleted is null, the completion is not reported.
+            if ((this.setKeyboardLockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new SetKeyboardLockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setKeyboardLockCompleted(this, new SetKeyboardLockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,10 +379,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetLinerInfoOperationCompleted(object arg) {
-            // When bx is null, the completion, including any Error, is dropped.
-            if ((this.bx != null)) {
+            // When setLinerInfoCompleted is null, the completion, including any Error, is dropped.
+            if ((this.setLinerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new SetLinerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setLinerInfoCompleted(this, new SetLinerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetLocalClockOperationCompleted(object arg) {
-            // When bz is null, the completion is not reported.
-            if ((this.bz != null)) {
+            // When setLocalClockCompleted is null, the completion is not reported.
+            if ((this.setLocalClockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new SetLocalClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setLocalClockCompleted(this, new SetLocalClockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,10 +472,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetMethodOperationCompleted(object arg) {
-            // When ca is null, the completion and any Error are dropped.
-            if ((this.ca != null)) {
+            // When setMethodCompleted is null, the completion and any Error are dropped.
+            if ((this.setMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new SetMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setMethodCompleted(this, new SetMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,10 +518,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetMethodPlusOperationCompleted(object arg) {
-            // When cb is null, the completion is not reported.
-            if ((this.cb != null)) {
+            // When setMethodPlusCompleted is null, the completion is not reported.
+            if ((this.setMethodPlusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new SetMethodPlusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setMethodPlusCompleted(this, new SetMethodPlusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,10 +565,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetMSDOperationCompleted(object arg) {
-            // When cc is null, the completion, including any Error, is dropped.
-            if ((this.cc != null)) {
+            // When setMSDCompleted is null, the completion, including any Error, is dropped.
+            if ((this.setMSDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new SetMSDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setMSDCompleted(this, new SetMSDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,10 +611,10 @@ namespace Agilent.Analytical.WS7890.Client {
         }
         
         private void OnSetNetworkHostNameOperationCompleted(object arg) {
-            // When cd is null, the completion is not reported.
-            if ((this.cd != null)) {
+            // When setNetworkHostNameCompleted is null, the completion is not reported.
+            if ((this.setNetworkHostNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new SetNetworkHostNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setNetworkHostNameCompleted(this, new SetNetworkHostNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
