@@ -7,7 +7,7 @@ namespace CodeWarrior.elf
     /// content: the file bytes of every PT_LOAD segment, in program header order. An image that is
     /// not ELF, or whose headers point outside it, throws a FormatException.
     /// </summary>
-    public class b
+    public class ElfImage
     {
         private const uint PT_LOAD = 1;
         private byte[] m_image;
@@ -25,7 +25,7 @@ namespace CodeWarrior.elf
         /// <summary>
         /// The CRC (CCITT polynomial 0x1021, most significant bit first) starts from the seed.
         /// </summary>
-        public b(byte[] image, ushort seed)
+        public ElfImage(byte[] image, ushort seed)
         {
             if (image == null)
             {

@@ -289,7 +289,7 @@ namespace Agilent.Analytical.ElviLin
                 try
                 {
                     // get ELF - CodeWarrior
-                    CodeWarrior.elf.b elf = new CodeWarrior.elf.b(value, m_checksumSeed);
+                    CodeWarrior.elf.ElfImage elf = new CodeWarrior.elf.ElfImage(value, m_checksumSeed);
                     // X4 gives at least four uppercase hex digits, so a CRC of 0x3F becomes
                     // "003F".
                     this.m_checksum = elf.CRC.ToString("X4");
