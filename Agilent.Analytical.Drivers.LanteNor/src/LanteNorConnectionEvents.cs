@@ -42,9 +42,9 @@ namespace Agilent.Analytical.Drivers.LanteNor
         
         /// <summary>
         /// This field backs VialLeakTestStatusChangeEvent and is raised by
-        /// OnVialLeakTestStatusChangeEvent, despite its name.
+        /// OnVialLeakTestStatusChangeEvent.
         /// </summary>
-        private System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>> _leakTestResultEventDelegate;
+        private System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>> _vialLeakTestStatusChangeEventDelegate;
         
         private System.EventHandler<LanteNorConnectionEventArgs<MethodChangeEventArgs>> _methodChangeEventDelegate;
         
@@ -69,7 +69,7 @@ namespace Agilent.Analytical.Drivers.LanteNor
         /// disconnected notifications, carry plain EventArgs inside the wrapper. Subscribers get no
         /// payload beyond what LanteNorConnectionEventArgs itself adds.
         /// </summary>
-        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _sequenceChangedEventDelegate;
+        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _sequenceChangeEventDelegate;
         
         private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _sequencePauseEventDelegate;
         
@@ -86,7 +86,7 @@ namespace Agilent.Analytical.Drivers.LanteNor
         /// <summary>
         /// This field backs TestEvent and is raised by OnTestEvent.
         /// </summary>
-        private System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>> _testPerformedEventDelegate;
+        private System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>> _testEventDelegate;
         
         private System.EventHandler<LanteNorConnectionEventArgs<StartTestEventArgs>> _startTestEventDelegate;
         
@@ -112,12 +112,12 @@ namespace Agilent.Analytical.Drivers.LanteNor
         /// OnConnectedEvent and the ConnectedEvent accessors pointing at the same field if it is
         /// renamed.
         /// </summary>
-        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _theinitializationDelegate;
+        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _connectedEventDelegate;
         
         /// <summary>
         /// This field backs DisconnectedEvent and is raised by OnDisconnectedEvent.
         /// </summary>
-        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _terminationDelegate;
+        private System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> _disconnectedEventDelegate;
         
         private System.EventHandler<LanteNorConnectionEventArgs<ParameterIncrementedEventArgs>> _parameterIncrementedEventDelegate;
         
@@ -306,19 +306,19 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Subscribers are stored in _leakTestResultEventDelegate.
+        /// Subscribers are stored in _vialLeakTestStatusChangeEventDelegate.
         /// </summary>
         public event System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>> VialLeakTestStatusChangeEvent
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._leakTestResultEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>>)(System.Delegate.Combine(this._leakTestResultEventDelegate, value)));
+                this._vialLeakTestStatusChangeEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>>)(System.Delegate.Combine(this._vialLeakTestStatusChangeEventDelegate, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._leakTestResultEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>>)(System.Delegate.Remove(this._leakTestResultEventDelegate, value)));
+                this._vialLeakTestStatusChangeEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs>>)(System.Delegate.Remove(this._vialLeakTestStatusChangeEventDelegate, value)));
             }
         }
         
@@ -449,20 +449,19 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Backed by _sequenceChangedEventDelegate; the event name and the field name differ in
-        /// tense only.
+        /// Backed by _sequenceChangeEventDelegate.
         /// </summary>
         public event System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> SequenceChangeEvent
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._sequenceChangedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._sequenceChangedEventDelegate, value)));
+                this._sequenceChangeEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._sequenceChangeEventDelegate, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._sequenceChangedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._sequenceChangedEventDelegate, value)));
+                this._sequenceChangeEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._sequenceChangeEventDelegate, value)));
             }
         }
         
@@ -551,19 +550,19 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Subscribers are stored in _testPerformedEventDelegate.
+        /// Subscribers are stored in _testEventDelegate.
         /// </summary>
         public event System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>> TestEvent
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._testPerformedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>>)(System.Delegate.Combine(this._testPerformedEventDelegate, value)));
+                this._testEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>>)(System.Delegate.Combine(this._testEventDelegate, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._testPerformedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>>)(System.Delegate.Remove(this._testPerformedEventDelegate, value)));
+                this._testEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<TestEventArgs>>)(System.Delegate.Remove(this._testEventDelegate, value)));
             }
         }
         
@@ -680,36 +679,36 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Subscribers are stored in _theinitializationDelegate, and OnConnectedEvent raises them.
+        /// Subscribers are stored in _connectedEventDelegate, and OnConnectedEvent raises them.
         /// </summary>
         public event System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> ConnectedEvent
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._theinitializationDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._theinitializationDelegate, value)));
+                this._connectedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._connectedEventDelegate, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._theinitializationDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._theinitializationDelegate, value)));
+                this._connectedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._connectedEventDelegate, value)));
             }
         }
         
         /// <summary>
-        /// Subscribers are stored in _terminationDelegate, and OnDisconnectedEvent raises them.
+        /// Subscribers are stored in _disconnectedEventDelegate, and OnDisconnectedEvent raises them.
         /// </summary>
         public event System.EventHandler<LanteNorConnectionEventArgs<EventArgs>> DisconnectedEvent
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._terminationDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._terminationDelegate, value)));
+                this._disconnectedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Combine(this._disconnectedEventDelegate, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._terminationDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._terminationDelegate, value)));
+                this._disconnectedEventDelegate = ((System.EventHandler<LanteNorConnectionEventArgs<EventArgs>>)(System.Delegate.Remove(this._disconnectedEventDelegate, value)));
             }
         }
         
@@ -753,21 +752,21 @@ namespace Agilent.Analytical.Drivers.LanteNor
         {
             // The null check is what makes raising with no subscribers a no-op; invoking a null
             // delegate would throw NullReferenceException.
-            if ((this._theinitializationDelegate != null))
+            if ((this._connectedEventDelegate != null))
             {
-                this._theinitializationDelegate(sender, args);
+                this._connectedEventDelegate(sender, args);
             }
         }
         
         /// <summary>
-        /// Raises the handlers stored in _terminationDelegate, which are the DisconnectedEvent
+        /// Raises the handlers stored in _disconnectedEventDelegate, which are the DisconnectedEvent
         /// subscribers.
         /// </summary>
         protected virtual void OnDisconnectedEvent(object sender, LanteNorConnectionEventArgs<EventArgs> args)
         {
-            if ((this._terminationDelegate != null))
+            if ((this._disconnectedEventDelegate != null))
             {
-                this._terminationDelegate(sender, args);
+                this._disconnectedEventDelegate(sender, args);
             }
         }
         
@@ -868,14 +867,14 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Raises the handlers stored in _leakTestResultEventDelegate, which are the
+        /// Raises the handlers stored in _vialLeakTestStatusChangeEventDelegate, which are the
         /// VialLeakTestStatusChangeEvent subscribers.
         /// </summary>
         protected virtual void OnVialLeakTestStatusChangeEvent(object sender, LanteNorConnectionEventArgs<VialLeakTestStatusChangeEventArgs> args)
         {
-            if ((this._leakTestResultEventDelegate != null))
+            if ((this._vialLeakTestStatusChangeEventDelegate != null))
             {
-                this._leakTestResultEventDelegate(sender, args);
+                this._vialLeakTestStatusChangeEventDelegate(sender, args);
             }
         }
 
@@ -956,9 +955,9 @@ namespace Agilent.Analytical.Drivers.LanteNor
         /// </summary>
         protected virtual void OnSequenceChangeEvent(object sender, LanteNorConnectionEventArgs<EventArgs> args)
         {
-            if ((this._sequenceChangedEventDelegate != null))
+            if ((this._sequenceChangeEventDelegate != null))
             {
-                this._sequenceChangedEventDelegate(sender, args);
+                this._sequenceChangeEventDelegate(sender, args);
             }
         }
         
@@ -1019,14 +1018,14 @@ namespace Agilent.Analytical.Drivers.LanteNor
         }
         
         /// <summary>
-        /// Raises the handlers stored in _testPerformedEventDelegate, which are the TestEvent
+        /// Raises the handlers stored in _testEventDelegate, which are the TestEvent
         /// subscribers.
         /// </summary>
         protected virtual void OnTestEvent(object sender, LanteNorConnectionEventArgs<TestEventArgs> args)
         {
-            if ((this._testPerformedEventDelegate != null))
+            if ((this._testEventDelegate != null))
             {
-                this._testPerformedEventDelegate(sender, args);
+                this._testEventDelegate(sender, args);
             }
         }
         

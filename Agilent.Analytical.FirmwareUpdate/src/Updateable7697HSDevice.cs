@@ -127,16 +127,16 @@ namespace Agilent.Analytical.FirmwareUpdate
         /// </summary>
         public string barcodeModel
         {
-            get { return barcode_V; }
-            set { barcode_V = value; }
+            get { return barcode_M; }
+            set { barcode_M = value; }
         }
         /// <summary>
         /// 48 bit string representing the barcode subroutine version
         /// </summary>
         public string barcodeVersion
         {
-            get { return barcode_M; }
-            set { barcode_M = value; }
+            get { return barcode_V; }
+            set { barcode_V = value; }
         }
         /// <summary>
         /// 48 bit string representing the boot block CRC
