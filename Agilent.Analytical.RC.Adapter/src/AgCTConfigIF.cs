@@ -27,7 +27,7 @@ namespace Agilent.Analytical.RC.Adapter
         {
             // Returns the live object, not a copy; changes by the caller alter the stored
             // settings.
-            configOptions = (IRCConfigOptions)m_configSettings.ConfigOptions;
+            configOptions = m_configSettings.ConfigOptions;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Agilent.Analytical.RC.Adapter
         /// </summary>
         public virtual void GetConnectionInfo(out IRCConnectionInfo connectionInfo)
         {
-            connectionInfo = (IRCConnectionInfo)m_configSettings.ConnectionInfo;
+            connectionInfo = m_configSettings.ConnectionInfo;
         }
 
         /// <summary>

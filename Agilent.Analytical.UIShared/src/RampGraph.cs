@@ -374,7 +374,7 @@ namespace Agilent.Analytical.UIShared
                 mnuAlwaysDisplay.Checked = m_client.IsSticky;
             }
             // Enabled only when event lines exist beyond the post-run marker.
-            mnuClearRTEs.Enabled = ((Axis2D)plot.AxisX).ConstantLines.Count > 1;
+            mnuClearRTEs.Enabled = plot.AxisX.ConstantLines.Count > 1;
             mnuClearRTEs.Visible = WantRTEs;
             mnuShowLegend.Checked = chart.Legend.Visible;
         }
@@ -747,7 +747,7 @@ namespace Agilent.Analytical.UIShared
                     {
                         // A legend click has no position on the curve, so the first point's value
                         // is shown instead.
-                        dataY = (double)series.Points[0].Values[0];
+                        dataY = series.Points[0].Values[0];
                     }
                     else
                     {
@@ -1194,7 +1194,7 @@ namespace Agilent.Analytical.UIShared
                 // A total of zero or less falls back to the maximum run time, so the X axis never
                 // collapses.
                 if (m_GCRuntime <= 0)
-                    m_GCRuntime = (double)RampProgram.MaxRunTime;
+                    m_GCRuntime = RampProgram.MaxRunTime;
 
                 double scaleFactor;
                 ((LineSeriesView)chart.Series[0].View).AxisY = ProcessUnitsType(UnitsTypes.AMBIENT_TYPE, out scaleFactor);

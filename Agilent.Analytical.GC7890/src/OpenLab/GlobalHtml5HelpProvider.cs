@@ -183,8 +183,7 @@ namespace Agilent.Analytical.OpenLab
 
         private string GetAbsoluteUrl(string localeSpecificDirectory, string relativeContextPath, string topic)
         {
-            string sourceTopic = topic;
-            string targetTopic = GetMappedTargetTopic(sourceTopic);
+            string targetTopic = GetMappedTargetTopic(topic);
             // A null directory selects the "EN" folder; this is how the fallback steps in ShowHelp
             // request English pages.
             string locale = (localeSpecificDirectory == null) ? "EN" : localeSpecificDirectory;
