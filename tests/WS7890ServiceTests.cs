@@ -12,7 +12,7 @@ using Xunit;
 
 namespace GCFirmwareUpdate.Tests
 {
-    /// <summary>The GC web-service client's jobs against the stand-in GC service, started per test.</summary>
+    /// <summary>The GC web-service client's calls against the stand-in GC service, started per test.</summary>
     public class WS7890ServiceTests
     {
         static GCDevice Connect(AsmxHost host)
@@ -177,7 +177,7 @@ namespace GCFirmwareUpdate.Tests
             for (int i = 0; i < SignalEventList.MaxEvents; i++)
                 list.AddEvent(i, SignalEvents.UNKNOWN);
             Assert.Throws<IndexOutOfRangeException>(() => list.AddEvent(99, SignalEvents.UNKNOWN));
-            Assert.Equal(25, list.Events.Count);
+            Assert.Equal(SignalEventList.MaxEvents, list.Events.Count);
         }
     }
 }

@@ -18,11 +18,11 @@ using Xunit;
 namespace GCFirmwareUpdate.Tests
 {
     /// <summary>
-    /// Jobs of 002 that use the library's process-wide state (the saved GC model, the help setting,
+    /// Tests of 002 that use the library's process-wide state (the saved GC model, the help setting,
     /// the Easy Sample Prep folder): run one at a time.
     /// </summary>
     [Collection("GC7890 process state")]
-    public class GC7890JobTests
+    public class GC7890ProcessStateTests
     {
         [Fact]
         public void DriverHelpPicksTheComponentsChmWithEnglishFallbackAndDefaultTopic()
