@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Agilent.Analytical.FirmwareUpdate;
 using GCInstrument;
@@ -56,6 +57,27 @@ namespace GCFirmwareUpdate.Tests
                 Find<Button>(page, "btnConnect").PerformClick();
                 Assert.Equal(gc.Get("oven"), page.LoadedOvenConfiguration);
                 Find<Button>(page, "btnDisconnect").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void AddressBoxLeavesEditingKeysToTheBoxAndConnectsOnEnter()
+        {
+            using (Form form = new Form())
+            {
+                OvenPage page = new OvenPage();
+                form.Controls.Add(page);
+                form.Show();
+                TextBox address = Find<TextBox>(page, "tbIpAddress");
+                MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                KeyEventArgs delete = new KeyEventArgs(Keys.Delete);
+                keyDown.Invoke(address, new object[] { delete });
+                Assert.False(delete.Handled);
+                KeyEventArgs enter = new KeyEventArgs(Keys.Return);
+                keyDown.Invoke(address, new object[] { enter });
+                Assert.True(enter.Handled);
+                Assert.Equal(GC78xxTests.Texts.GetString("UnableToConnectToInstrument"), page.StatusLabel);
             }
         }
 

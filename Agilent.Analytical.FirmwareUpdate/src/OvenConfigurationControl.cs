@@ -249,9 +249,8 @@ namespace Agilent.Analytical.FirmwareUpdate
             if (e.KeyCode == Keys.Return || e.KeyCode == System.Windows.Forms.Keys.Return)
             {
                 this.btnConnect.PerformClick();
+                e.Handled = true;
             }
-            // Every key is marked handled, not only Enter.
-            e.Handled = true;
         }
 
         private void ClearUI()
