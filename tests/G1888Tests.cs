@@ -164,6 +164,27 @@ namespace GCFirmwareUpdate.Tests
         }
 
         [Fact]
+        public void RecoveryModeAfterDisconnectReportsNotConnected()
+        {
+            using (GCInstrumentServer hs = new GCInstrumentServer("G1888"))
+            using (Form form = new Form())
+            {
+                hs.Start(0);
+                UserControlG1888 page = new UserControlG1888();
+                form.Controls.Add(page);
+                form.Show();
+                page.Controls["tb_ipAddress"].Text = "127.0.0.1";
+                page.Controls["tb_portNumber"].Text = hs.Port.ToString();
+                ((Button)page.Controls["btn_Connect"]).PerformClick();
+                Assert.Equal(GC78xxTests.Texts.GetString("Connected"), page.Controls["lb_Status"].Text);
+                ((Button)page.Controls["btn_Connect"]).PerformClick();
+
+                ((Button)page.Controls["btn_RecoveryMode"]).PerformClick();
+                Assert.Equal(GC78xxTests.Texts.GetString("NotConnectedToInstrument"), page.Controls["lb_Status"].Text);
+            }
+        }
+
+        [Fact]
         public void PageReportsEmptyAddressAndNothingListening()
         {
             TcpListener closed = new TcpListener(IPAddress.Loopback, 0);

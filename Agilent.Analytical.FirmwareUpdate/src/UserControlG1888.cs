@@ -972,7 +972,7 @@ namespace Agilent.Analytical.FirmwareUpdate
         /// <returns>True if successful, otherwise false.</returns>
         private bool disconnect()
         {
-            // The method returns false and changes nothing but the status when the panel was never
+            // The method returns false and changes nothing but the status when the panel is not
             // connected.
             if (m_firmwareRelease != null)
             {
@@ -1000,6 +1000,7 @@ namespace Agilent.Analytical.FirmwareUpdate
                 m_firmwareRelease.ProgressChanged -= new FirmwareRelease.ProgressChangedEventHandler(m_firmwareRelease_ProgressChanged);
 
                 m_firmwareRelease.Disconnect();
+                m_firmwareRelease = null;
 
                 lb_Status.Text = Resource.DisconnectedFromInstrument;
                 // The progress display is reset so the next connection starts at 0%.
@@ -1120,6 +1121,7 @@ namespace Agilent.Analytical.FirmwareUpdate
             {
                 // Any exception from constructing or connecting lands here, and the instrument
                 // buttons return to their disconnected state.
+                m_firmwareRelease = null;
                 btn_LoadConfiguration.Enabled = false;
                 btn_Reboot.Enabled = false;
                 btn_RestoreCalibration.Enabled = false;
