@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Resources;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
@@ -87,6 +89,11 @@ namespace GCFirmwareUpdate.Tests
             Assert.Equal("B.02.00", package.Application4556.Tag);
             Assert.Equal("F.02.00", package.Fpga.Tag);
             Assert.Equal("", package.Tray.Tag);
+
+            // A file holding anything but the package model is not read.
+            using (FileStream file = File.Create(m_package))
+                new BinaryFormatter().Serialize(file, new System.Collections.ArrayList { "B.02.00" });
+            Assert.Null(new FirmwareRelease7697HS("127.0.0.1", 9101).DeserializeObject(m_package));
         }
 
         [Fact]
@@ -137,6 +144,33 @@ namespace GCFirmwareUpdate.Tests
             release.Disconnect();
         }
 
+        // The grid sorted by component name in reverse puts the Tray row second; its Update button
+        // must update the tray, which this instrument lacks.
+        [Theory]
+        [InlineData("7697", typeof(UserControl7697), "dgv_7697")]
+        [InlineData("7890", typeof(UserControl78xx), "dgv_78xx")]
+        public void UpdateOnASortedGridUpdatesTheComponentItShows(string model, Type pageType, string gridName)
+        {
+            using (GCInstrumentServer instrument = new GCInstrumentServer(model, "version.tray="))
+            using (Form form = new Form())
+            {
+                instrument.Start(0);
+                Control page = (Control)Activator.CreateInstance(pageType);
+                form.Controls.Add(page);
+                form.Show();
+                Assert.Equal(Texts.GetString("Connected"), Connect(page, "127.0.0.1", instrument.Port.ToString()));
+                DataGridView grid = (DataGridView)Find(page, gridName);
+                grid.Sort(grid.Columns[0], ListSortDirection.Descending);
+                Assert.Equal("Tray", grid.Rows[1].Cells[0].Value);
+
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["btn_updateFirmware"].Index, 1) });
+                Assert.Equal(string.Format(Texts.GetString("FirmwareUpdateFailedReason"), Texts.GetString("ErrorNoTrayDetected")),
+                             Find(page, "lb_Status").Text);
+                ((Button)Find(page, "btn_Connect")).PerformClick();
+            }
+        }
+
         [Fact]
         public void PageRefusesEmptyAddressAndPortAndReportsNothingListening()
         {
@@ -152,6 +186,7 @@ namespace GCFirmwareUpdate.Tests
 
                 Assert.Equal(Texts.GetString("NoIPAddressProvided"), Connect(page, "", "9101"));
                 Assert.Equal(Texts.GetString("NoPortNumberProvided"), Connect(page, "127.0.0.1", ""));
+                Assert.Equal(Texts.GetString("NoPortNumberProvided"), Connect(page, "127.0.0.1", "91O1"));
                 Assert.Equal(Texts.GetString("UnableToConnect"), Connect(page, "127.0.0.1", freePort.ToString()));
                 Assert.Equal("Connect", Find(page, "btn_Connect").Text);
             }

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -310,6 +312,7 @@ namespace Agilent.Analytical.FirmwareUpdate
             {
                FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
                BinaryFormatter formatter = new BinaryFormatter();
+               formatter.Binder = new PackageBinder();
                object result = formatter.Deserialize(stream);
                stream.Close();
                return result;
@@ -320,6 +323,21 @@ namespace Agilent.Analytical.FirmwareUpdate
             }
          }
          return null;
+      }
+
+      /// <summary>
+      /// Resolves only the types of the firmware package model (ElviLin); a file naming any other
+      /// type is not read
+      /// </summary>
+      private sealed class PackageBinder : SerializationBinder
+      {
+         public override Type BindToType(string assemblyName, string typeName)
+         {
+            Assembly package = typeof(ElviLin.FirmwareComponent).Assembly;
+            if (new AssemblyName(assemblyName).Name != package.GetName().Name || package.GetType(typeName) == null)
+               throw new SerializationException(typeName);
+            return package.GetType(typeName);
+         }
       }
 
       /// <summary>

@@ -11,7 +11,7 @@ namespace Agilent.Analytical.FirmwareUpdate
         #region Fields
 
         /// <summary>
-        /// Holds one entry per grid row, in row order. It is replaced with an empty list on
+        /// Holds one entry per grid row, in the order the rows are added. It is replaced with an empty list on
         /// disconnect so that reconnecting does not add the rows a second time.
         /// </summary>
         List<FirmwareUpdateSet7697> m_fwUpdateSet = new List<FirmwareUpdateSet7697>();
@@ -104,13 +104,11 @@ namespace Agilent.Analytical.FirmwareUpdate
                 m_ipAddress = tb_ipAddress.Text;
 
                 // Make sure there is a Port Number
-                if (String.IsNullOrEmpty(tb_portNumber.Text))
+                if (String.IsNullOrEmpty(tb_portNumber.Text) || !int.TryParse(tb_portNumber.Text, out m_portNumber))
                 {
                     lb_Status.Text = Resource.NoPortNumberProvided;
                     return;
                 }
-
-                m_portNumber = int.Parse(tb_portNumber.Text);
 
 
                 try
@@ -155,9 +153,9 @@ namespace Agilent.Analytical.FirmwareUpdate
                                 (Updateable7697HSDevice)m_firmwareRelease.ConnectedDevice;
                         }
 
-                        // The order of these entries sets the grid row order, which
-                        // dgv_7697_CellContentClick relies on to choose the update option.
-                        // Reordering or inserting a component here means changing that switch too.
+                        // dgv_7697_CellContentClick chooses the update option by the position of
+                        // the row's component in this list. Reordering or inserting a component
+                        // here means changing that switch too.
                         m_fwUpdateSet.Add(new FirmwareUpdateSet7697("4556 Application", device.app4556Version,
                             m_firmwarePackage.Application4556.Tag));
                         m_fwUpdateSet.Add(new FirmwareUpdateSet7697("4557 Application", device.app4557Version,
@@ -200,6 +198,7 @@ namespace Agilent.Analytical.FirmwareUpdate
                     tb_portNumber.Enabled = true;
 
                     btn_Connect.Enabled = true;
+                    btn_FirmwareFile.Enabled = false;
                     btn_Connect.Text = "Connect";
                     dgv_7697.Rows.Clear();
                     m_fwUpdateSet.Clear();
@@ -263,9 +262,11 @@ namespace Agilent.Analytical.FirmwareUpdate
 
             // The package is read through the connected FirmwareRelease7697HS, which is why this
             // button is enabled only while connected.
+            // A file that holds no package keeps the package read before, so the next connect
+            // still has one to fill the grid from.
             m_firmwarePackage =
-                (Agilent.Analytical.ElviLin.FirmwareRelease7697)m_firmwareRelease.DeserializeObject(
-                    m_firmwareFilePath);
+                m_firmwareRelease.DeserializeObject(m_firmwareFilePath) as Agilent.Analytical.ElviLin.FirmwareRelease7697
+                ?? m_firmwarePackage;
 
             if (m_firmwarePackage != null)
             {
@@ -327,10 +328,10 @@ namespace Agilent.Analytical.FirmwareUpdate
             // are ignored.
             if (dgv_7697.Columns[e.ColumnIndex].Name.Equals("btn_updateFirmware"))
             {
-                // Row indices map to update options by position, so this switch must follow the
-                // order in which components are added to m_fwUpdateSet on connect. Row 8 is the
-                // Unicode Table row, which is updated with UpdateFont.
-                switch (e.RowIndex)
+                // The row's component is looked up in m_fwUpdateSet, whose order this switch
+                // follows, so a sorted grid still updates the component shown. Entry 8 is the
+                // Unicode Table, which is updated with UpdateFont.
+                switch (m_fwUpdateSet.FindIndex(set => set.FirmwareComponent.Equals(dgv_7697.Rows[e.RowIndex].Cells[0].Value)))
                 {
                     case 0:
                         m_firmwareRelease.BeginUpdate(m_firmwareFilePath, FirmwareUpdateOptions7697.Update4556App);

@@ -21,8 +21,8 @@ namespace Agilent.Analytical.FirmwareUpdate
         }
 
         /// <summary>
-        /// Holds one entry per grid row, in row order. It is filled on connect and cleared on
-        /// disconnect.
+        /// Holds one entry per grid row, in the order the rows are added. It is filled on connect
+        /// and cleared on disconnect.
         /// </summary>
         private List<FirmwareUpdateSet78xx> m_fwUpdateSet = new List<FirmwareUpdateSet78xx>();
         private string m_firmwareFile = string.Empty;
@@ -224,10 +224,10 @@ namespace Agilent.Analytical.FirmwareUpdate
             // nothing here.
             if (dgv_78xx.Columns[e.ColumnIndex].Name.Equals("btn_updateFirmware"))
             {
-                // Row indexes follow the order in which m_fwUpdateSet is filled on connect (0 =
-                // Application through 9 = Unicode Table). Reordering those adds changes which
-                // component each Update button flashes.
-                switch (e.RowIndex)
+                // The row's component is looked up in m_fwUpdateSet (0 = Application through 9 =
+                // Unicode Table), so a sorted grid still updates the component shown. Reordering
+                // those adds changes which component each Update button flashes.
+                switch (m_fwUpdateSet.FindIndex(set => set.FirmwareComponent.Equals(dgv_78xx.Rows[e.RowIndex].Cells[0].Value)))
                 {
                     case 0: //app
                         m_firmwareRelease.BeginUpdate(m_firmwareFile, FirmwareUpdateOptions.UpdateApp);
