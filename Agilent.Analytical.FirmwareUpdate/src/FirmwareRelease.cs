@@ -334,9 +334,10 @@ namespace Agilent.Analytical.FirmwareUpdate
          public override Type BindToType(string assemblyName, string typeName)
          {
             Assembly package = typeof(ElviLin.FirmwareComponent).Assembly;
-            if (new AssemblyName(assemblyName).Name != package.GetName().Name || package.GetType(typeName) == null)
+            Type type = package.GetType(typeName);
+            if (new AssemblyName(assemblyName).Name != package.GetName().Name || type == null)
                throw new SerializationException(typeName);
-            return package.GetType(typeName);
+            return type;
          }
       }
 

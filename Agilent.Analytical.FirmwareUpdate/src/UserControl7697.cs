@@ -11,8 +11,8 @@ namespace Agilent.Analytical.FirmwareUpdate
         #region Fields
 
         /// <summary>
-        /// Holds one entry per grid row, in the order the rows are added. It is replaced with an empty list on
-        /// disconnect so that reconnecting does not add the rows a second time.
+        /// Holds one entry per grid row, in the order the rows are added. It is replaced with an
+        /// empty list on disconnect so that reconnecting does not add the rows a second time.
         /// </summary>
         List<FirmwareUpdateSet7697> m_fwUpdateSet = new List<FirmwareUpdateSet7697>();
         private string m_firmwareFilePath = String.Empty;
